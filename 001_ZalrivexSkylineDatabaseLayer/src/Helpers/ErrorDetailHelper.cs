@@ -1,0 +1,48 @@
+using System;
+using Zalrivex.Skyline.EntityFramework;
+
+namespace Zalrivex.Skyline.DatabaseLayer.Helpers
+{
+    /// <summary>
+    /// Static helper that writes one ErrorDetail row per call, copying the fields of an
+    /// ErrorInformation as they are.
+    /// </summary>
+    public class ErrorDetailHelper
+    {
+        /// <summary>
+        /// Creates a new error
+        /// </summary>
+        /// <param name="context">The context.</param>
+        /// <param name="errorinfo">The errorinfo.</param>
+        public static void NewError(SkylineEntities context, ErrorInformation errorinfo)
+        {
+            // Any exception, including a null argument or a failed save, is swallowed, so logging
+            // an error never throws into the caller.
+            try
+            {
+                var polishedError = new ErrorDetail
+                {
+                    Id = errorinfo.ErrorId,
+                    Message = errorinfo.Message,
+                    RawURL = errorinfo.RawUrl,
+                    Source = errorinfo.Source,
+                    Stack = errorinfo.Stack,
+                    Trace = errorinfo.Trace,
+                    ErrorTargetSite = errorinfo.TargetSite,
+                    ErrorSource = errorinfo.ErrorSource,
+                    ErrorPath = errorinfo.ErrorPath,
+                    DateTime = errorinfo.Datetime
+                };
+
+                context.ErrorDetails.Add(polishedError);
+                // SaveChanges also commits any other pending changes already tracked by this
+                // context.
+                context.SaveChanges();
+            }
+            catch (Exception)
+            {
+                //Nothing to do if there is an error to save in the database
+            }
+        }
+    }
+}

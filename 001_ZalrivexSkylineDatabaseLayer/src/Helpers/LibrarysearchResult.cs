@@ -1,0 +1,28 @@
+using System;
+using System.Data.Entity;
+using System.Web;
+using Zalrivex.Skyline.EntityFramework;
+using Telerik.OpenAccess;
+
+namespace Zalrivex.Skyline.DatabaseLayer.Helpers
+{
+    /// <summary>
+    /// Search Library Result
+    /// </summary>
+    public class LibrarysearchResult
+    {
+        /// <summary>
+        /// Set only on document rows returned by the search.
+        /// </summary>
+        public string Documentname { get; set; }
+
+        public string Description { get; set; }
+
+        /// <summary>
+        /// Set only on the per-library rows used internally; document rows leave it empty.
+        /// </summary>
+        public Guid UserLibraryId { get; set; }
+
+    }
+
+} 

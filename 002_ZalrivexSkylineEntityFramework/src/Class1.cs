@@ -1,0 +1,9 @@
+namespace Zalrivex.Skyline.EntityFramework
+{
+    /// <summary>
+    /// Has no members.
+    /// </summary>
+    public class Class1
+    {
+    }
+}
