@@ -1,6 +1,5 @@
 using System;
 using System.Data.SqlClient;
-using Excel = Microsoft.Office.Interop.Excel;
 
 
 namespace Zalrivex.Skyline.Objects

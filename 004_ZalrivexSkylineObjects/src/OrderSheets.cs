@@ -7,7 +7,6 @@ using System.Xml.XPath;
 using System.Data.SqlClient;
 
 
-using Zalrivex.Skyline.Logging;
 
 namespace Zalrivex.Skyline.Objects
 {

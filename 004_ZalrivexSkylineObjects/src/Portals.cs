@@ -6,7 +6,6 @@ using System.Xml.Serialization;
 using System.Web;
 using System.Xml.Xsl;
 using System.Xml.XPath;
-using Excel = Microsoft.Office.Interop.Excel;
 
 namespace Zalrivex.Skyline.Objects
 {

@@ -3,7 +3,6 @@ using System.Web;
 using System.Xml.Xsl;
 using System.Xml.XPath;
 using System.Data.SqlClient;
-using Zalrivex.Skyline.Logging;
 
 namespace Zalrivex.Skyline.Objects
 {

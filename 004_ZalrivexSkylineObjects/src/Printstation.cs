@@ -8,10 +8,6 @@ using System.Web;
 using System.Xml.Xsl;
 using System.Xml.XPath;
 
-using Equitrac.SDK;
-using Equitrac.SmartPrint;
-using Equitrac.SmartPrint.PDL;
-using Zalrivex.Skyline.Logging;
 using System.Messaging;
 
 

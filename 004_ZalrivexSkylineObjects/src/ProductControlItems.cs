@@ -2,7 +2,6 @@ using System;
 
 
 
-using Zalrivex.Skyline.Logging;
 using System.Data.SqlClient;
 
 namespace Zalrivex.Skyline.Objects

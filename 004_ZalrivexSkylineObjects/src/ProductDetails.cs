@@ -3,7 +3,6 @@ using System.Data.SqlClient;
 
 
 
-using Zalrivex.Skyline.Logging;
 
 
 

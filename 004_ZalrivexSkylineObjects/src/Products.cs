@@ -2,7 +2,6 @@ using System;
 using System.Data.SqlClient;
 
 
-using Zalrivex.Skyline.Logging;
 using System.Xml.Xsl;
 
 namespace Zalrivex.Skyline.Objects

@@ -1,8 +1,6 @@
 using System;
 using System.Data.SqlClient;
-using Microsoft.Practices.EnterpriseLibrary.Data;
 using System.Web;
-using Zalrivex.Skyline;
 using System.Management;
 
 namespace LicenseHelper
