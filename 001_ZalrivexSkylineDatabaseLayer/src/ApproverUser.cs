@@ -7,8 +7,6 @@ namespace Zalrivex.Skyline.DatabaseLayer
 	using Telerik.OpenAccess.Metadata;
 	using Telerik.OpenAccess.Data.Common;
 	using Telerik.OpenAccess.Metadata.Fluent;
-	using Telerik.OpenAccess.Metadata.Fluent.Advanced;
-	using Telerik.OpenAccess.Query;
 	
 	/// <summary>
 	/// Class which represents a business entity with a corresponding table in the underlying database.

@@ -5,7 +5,6 @@ namespace Zalrivex.Skyline.DatabaseLayer
 	using global::Telerik.OpenAccess.Metadata;
 	using global::Telerik.OpenAccess.Data.Common;
 	using global::Telerik.OpenAccess.Metadata.Fluent;
-	using global::Telerik.OpenAccess.Metadata.Fluent.Advanced;
 	
 	
 	/// <summary>

@@ -1,7 +1,6 @@
 using System;
 using System.Data;
 using Zalrivex.Skyline.Objects;
-using Microsoft.Practices.EnterpriseLibrary.Data;
 using Telerik.OpenAccess;
 using Telerik.OpenAccess.Data.Common;
 

@@ -1,8 +1,6 @@
 namespace Zalrivex.Skyline.DatabaseLayer {
   using Telerik.OpenAccess;
   using Telerik.OpenAccess.Metadata;
-  using Telerik.OpenAccess.Exceptions;
-  using Telerik.OpenAccess.Query;
   
   
   /// <summary>

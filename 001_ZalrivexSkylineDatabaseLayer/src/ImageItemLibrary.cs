@@ -2,7 +2,6 @@ using System;
 using Telerik.OpenAccess;
 using Telerik.OpenAccess.Metadata;
 using Telerik.OpenAccess.Metadata.Fluent;
-using Telerik.OpenAccess.Metadata.Fluent.Advanced;
 using Zalrivex.Skyline.DatabaseLayer;
 
 #pragma warning disable 1591
@@ -79,6 +78,8 @@ namespace Zalrivex.Skyline.DatabaseLayer {
         {
             OnCreated();
         }
+
+        partial void OnCreated();
         
         [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
         private static readonly int OpenAccessEnhancedInheritedFieldCount = 0;

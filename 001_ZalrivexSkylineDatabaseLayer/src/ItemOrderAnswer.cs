@@ -6,7 +6,6 @@ using Telerik.OpenAccess;
 using Telerik.OpenAccess.Metadata;
 using Telerik.OpenAccess.Data.Common;
 using Telerik.OpenAccess.Metadata.Fluent;
-using Telerik.OpenAccess.Query.Fluent;
 using Zalrivex.Skyline.DatabaseLayer;
 
 #pragma warning disable 1591

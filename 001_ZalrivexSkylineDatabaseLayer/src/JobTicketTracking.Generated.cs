@@ -9,15 +9,10 @@ namespace Zalrivex.Skyline.DatabaseLayer
 	using System.Linq.Expressions;
 	using Telerik.OpenAccess;
 	using Telerik.OpenAccess.Data.Common;
-	using Telerik.OpenAccess.Query;
-	using Telerik.OpenAccess.FetchOptimization;
 	using Telerik.OpenAccess.Metadata;
 	using Telerik.OpenAccess.Metadata.Fluent;
 	using Telerik.OpenAccess.RT;
-	using Telerik.OpenAccess.RT.Extent;
 	using Telerik.OpenAccess.SPI;
-	using Telerik.OpenAccess.Util;
-	using Telerik.OpenAccess.Exceptions;
 	using Zalrivex.Skyline.DatabaseLayer;
 	
 	/// <summary>An object representation of the Zalrivex.Skyline.DatabaseLayer.JobTicketTracking entity</summary>

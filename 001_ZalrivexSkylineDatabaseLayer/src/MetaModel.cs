@@ -8,11 +8,8 @@ using System.Data.Common;
 using Telerik.OpenAccess;
 using Telerik.OpenAccess.Metadata;
 using Telerik.OpenAccess.Metadata.Fluent;
-using Telerik.OpenAccess.Metadata.Fluent.Advanced;
-using Telerik.OpenAccess.Query;
 using Telerik.OpenAccess.SPI;
 using Telerik.OpenAccess.SPI.dataobjects;
-using Telerik.OpenAccess.FetchOptimization;
 
 namespace Zalrivex.Skyline.DatabaseLayer
 {

@@ -2,8 +2,6 @@ using System;
 using Telerik.OpenAccess;
 using Telerik.OpenAccess.Metadata;
 using Telerik.OpenAccess.Metadata.Fluent;
-using Telerik.OpenAccess.Metadata.Fluent.Advanced;
-using Telerik.OpenAccess.Query.Fluent;
 using System.ComponentModel;
 using Telerik.OpenAccess.SPI;
 

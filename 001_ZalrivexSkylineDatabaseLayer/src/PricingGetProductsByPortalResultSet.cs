@@ -1,7 +1,6 @@
 #region Usings
 
 using System;
-using Microsoft.Practices.EnterpriseLibrary.Data;
 using Zalrivex.Skyline.Objects;
 using System.Data.Common;
 

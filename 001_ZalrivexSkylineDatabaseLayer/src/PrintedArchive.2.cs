@@ -4,6 +4,7 @@ namespace Zalrivex.Skyline.DatabaseLayer
     using System.ComponentModel;
     using Telerik.OpenAccess;
     using Telerik.OpenAccess.Metadata;
+    using Telerik.OpenAccess.SPI;
     using Telerik.OpenAccess.SPI.dataobjects;
 
     public partial class PrintedArchive : PersistenceCapable

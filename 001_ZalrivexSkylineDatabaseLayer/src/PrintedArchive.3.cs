@@ -7,7 +7,6 @@ namespace Zalrivex.Skyline.DatabaseLayer
     using Telerik.OpenAccess.Data.Common;
     using Telerik.OpenAccess.Metadata;
     using Telerik.OpenAccess.Metadata.Fluent;
-    using Telerik.OpenAccess.Metadata.Fluent.Advanced;
     using Telerik.OpenAccess.SPI;
     
     

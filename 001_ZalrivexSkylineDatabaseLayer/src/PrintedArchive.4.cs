@@ -2,13 +2,6 @@ using System;
 using System.ComponentModel;
 using Telerik.OpenAccess;
 using Telerik.OpenAccess.SPI;
-using Zalrivex.Skyline.DatabaseLayer.Classes;
-using Telerik.OpenAccess.Exceptions;
-using Zalrivex.Utility;
-using Zalrivex.Skyline.DatabaseLayer.Common;
-using Zalrivex.Skyline.DatabaseLayer.Partial;
-using Telerik.OpenAccess.FetchOptimization;
-using Zalrivex.Skyline.Objects.Enums;
 
 namespace Zalrivex.Skyline.DatabaseLayer
 {

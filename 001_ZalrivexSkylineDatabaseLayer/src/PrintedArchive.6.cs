@@ -1,6 +1,5 @@
 using System;
 using System.ComponentModel;
-using Module = Telerik.OpenAccess.Metadata.Module;
 using Telerik.OpenAccess.SPI.dataobjects;
 using Telerik.OpenAccess;
 using Telerik.OpenAccess.Metadata;

@@ -1,7 +1,6 @@
 using System;
 using Telerik.OpenAccess;
 using Telerik.OpenAccess.Metadata;
-using Microsoft.Practices.EnterpriseLibrary.Data;
 using Telerik.OpenAccess.SPI;
 
 

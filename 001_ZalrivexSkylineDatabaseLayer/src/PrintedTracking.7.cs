@@ -8,12 +8,9 @@ namespace Zalrivex.Skyline.DatabaseLayer
     using Telerik.OpenAccess.Metadata;
     using Telerik.OpenAccess.Data.Common;
     using Telerik.OpenAccess.Metadata.Fluent;
-    using Telerik.OpenAccess.Metadata.Fluent.Advanced;
     
     #region Persistent Type
     
-    [Telerik.OpenAccess.TableAttribute("PrintedTracking")]
-    [Telerik.OpenAccess.KeyGeneratorAttribute(Telerik.OpenAccess.Metadata.KeyGenerator.Autoinc)]
     public partial class PrintedTracking : Telerik.OpenAccess.SPI.dataobjects.PersistenceCapable
     {
         /// <summary>

@@ -4,9 +4,7 @@ namespace Zalrivex.Skyline.DatabaseLayer
   using System.ComponentModel;
   using Telerik.OpenAccess;
   using Telerik.OpenAccess.Metadata;
-  using Telerik.OpenAccess.Query;
   using Telerik.OpenAccess.SPI;
-  using Telerik.OpenAccess.Collections;
 
   [Telerik.OpenAccess.Table("PrintedTracking")]
   [Telerik.OpenAccess.KeyGenerator(Telerik.OpenAccess.Metadata.KeyGenerator.Guid)]
@@ -143,11 +141,11 @@ namespace Zalrivex.Skyline.DatabaseLayer
         // Every property reads and writes through the OpenAccessEnhanced accessor pair rather than
         // the field itself. This keeps the ORM involved in each access; going to the field
         // directly would skip it.
-        return this.OpenAccessEnhancedGetusername(this);
+        return OpenAccessEnhancedGetusername(this);
       }
       set 
       {
-        this.OpenAccessEnhancedSetusername(this, value);
+        OpenAccessEnhancedSetusername(this, value);
       }
     } 
 
@@ -161,11 +159,11 @@ namespace Zalrivex.Skyline.DatabaseLayer
     { 
       get 
       {
-        return this.OpenAccessEnhancedGettotalPages(this);
+        return OpenAccessEnhancedGettotalPages(this);
       }
       set 
       {
-        this.OpenAccessEnhancedSettotalPages(this, value);
+        OpenAccessEnhancedSettotalPages(this, value);
       }
     } 
 
@@ -175,11 +173,11 @@ namespace Zalrivex.Skyline.DatabaseLayer
     { 
       get 
       {
-        return this.OpenAccessEnhancedGetstreet(this);
+        return OpenAccessEnhancedGetstreet(this);
       }
       set 
       {
-        this.OpenAccessEnhancedSetstreet(this, value);
+        OpenAccessEnhancedSetstreet(this, value);
       }
     } 
 
@@ -189,11 +187,11 @@ namespace Zalrivex.Skyline.DatabaseLayer
     { 
       get 
       {
-        return this.OpenAccessEnhancedGetstapling(this);
+        return OpenAccessEnhancedGetstapling(this);
       }
       set 
       {
-        this.OpenAccessEnhancedSetstapling(this, value);
+        OpenAccessEnhancedSetstapling(this, value);
       }
     } 
 
@@ -203,11 +201,11 @@ namespace Zalrivex.Skyline.DatabaseLayer
     { 
       get 
       {
-        return this.OpenAccessEnhancedGetscaling(this);
+        return OpenAccessEnhancedGetscaling(this);
       }
       set 
       {
-        this.OpenAccessEnhancedSetscaling(this, value);
+        OpenAccessEnhancedSetscaling(this, value);
       }
     } 
 
@@ -217,11 +215,11 @@ namespace Zalrivex.Skyline.DatabaseLayer
     { 
       get 
       {
-        return this.OpenAccessEnhancedGetroleNames(this);
+        return OpenAccessEnhancedGetroleNames(this);
       }
       set 
       {
-        this.OpenAccessEnhancedSetroleNames(this, value);
+        OpenAccessEnhancedSetroleNames(this, value);
       }
     } 
 
@@ -231,11 +229,11 @@ namespace Zalrivex.Skyline.DatabaseLayer
     { 
       get 
       {
-        return this.OpenAccessEnhancedGetroleDescriptions(this);
+        return OpenAccessEnhancedGetroleDescriptions(this);
       }
       set 
       {
-        this.OpenAccessEnhancedSetroleDescriptions(this, value);
+        OpenAccessEnhancedSetroleDescriptions(this, value);
       }
     } 
 
@@ -249,11 +247,11 @@ namespace Zalrivex.Skyline.DatabaseLayer
     { 
       get 
       {
-        return this.OpenAccessEnhancedGetrequestedCopies(this);
+        return OpenAccessEnhancedGetrequestedCopies(this);
       }
       set 
       {
-        this.OpenAccessEnhancedSetrequestedCopies(this, value);
+        OpenAccessEnhancedSetrequestedCopies(this, value);
       }
     } 
 
@@ -263,11 +261,11 @@ namespace Zalrivex.Skyline.DatabaseLayer
     { 
       get 
       {
-        return this.OpenAccessEnhancedGetregion(this);
+        return OpenAccessEnhancedGetregion(this);
       }
       set 
       {
-        this.OpenAccessEnhancedSetregion(this, value);
+        OpenAccessEnhancedSetregion(this, value);
       }
     } 
 
@@ -277,11 +275,11 @@ namespace Zalrivex.Skyline.DatabaseLayer
     { 
       get 
       {
-        return this.OpenAccessEnhancedGetproductName(this);
+        return OpenAccessEnhancedGetproductName(this);
       }
       set 
       {
-        this.OpenAccessEnhancedSetproductName(this, value);
+        OpenAccessEnhancedSetproductName(this, value);
       }
     } 
 
@@ -291,11 +289,11 @@ namespace Zalrivex.Skyline.DatabaseLayer
     { 
       get 
       {
-        return this.OpenAccessEnhancedGetpriority(this);
+        return OpenAccessEnhancedGetpriority(this);
       }
       set 
       {
-        this.OpenAccessEnhancedSetpriority(this, value);
+        OpenAccessEnhancedSetpriority(this, value);
       }
     } 
 
@@ -305,11 +303,11 @@ namespace Zalrivex.Skyline.DatabaseLayer
     { 
       get 
       {
-        return this.OpenAccessEnhancedGetprinterType(this);
+        return OpenAccessEnhancedGetprinterType(this);
       }
       set 
       {
-        this.OpenAccessEnhancedSetprinterType(this, value);
+        OpenAccessEnhancedSetprinterType(this, value);
       }
     } 
 
@@ -319,11 +317,11 @@ namespace Zalrivex.Skyline.DatabaseLayer
     { 
       get 
       {
-        return this.OpenAccessEnhancedGetprinterPdl(this);
+        return OpenAccessEnhancedGetprinterPdl(this);
       }
       set 
       {
-        this.OpenAccessEnhancedSetprinterPdl(this, value);
+        OpenAccessEnhancedSetprinterPdl(this, value);
       }
     } 
 
@@ -333,11 +331,11 @@ namespace Zalrivex.Skyline.DatabaseLayer
     { 
       get 
       {
-        return this.OpenAccessEnhancedGetprinterName(this);
+        return OpenAccessEnhancedGetprinterName(this);
       }
       set 
       {
-        this.OpenAccessEnhancedSetprinterName(this, value);
+        OpenAccessEnhancedSetprinterName(this, value);
       }
     } 
 
@@ -350,11 +348,11 @@ namespace Zalrivex.Skyline.DatabaseLayer
     { 
       get 
       {
-        return this.OpenAccessEnhancedGetprintedPages(this);
+        return OpenAccessEnhancedGetprintedPages(this);
       }
       set 
       {
-        this.OpenAccessEnhancedSetprintedPages(this, value);
+        OpenAccessEnhancedSetprintedPages(this, value);
       }
     } 
 
@@ -369,11 +367,11 @@ namespace Zalrivex.Skyline.DatabaseLayer
     { 
       get 
       {
-        return this.OpenAccessEnhancedGetprintedId(this);
+        return OpenAccessEnhancedGetprintedId(this);
       }
       set 
       {
-        this.OpenAccessEnhancedSetprintedId(this, value);
+        OpenAccessEnhancedSetprintedId(this, value);
       }
     } 
 
@@ -383,11 +381,11 @@ namespace Zalrivex.Skyline.DatabaseLayer
     { 
       get 
       {
-        return this.OpenAccessEnhancedGetprintedCopies(this);
+        return OpenAccessEnhancedGetprintedCopies(this);
       }
       set 
       {
-        this.OpenAccessEnhancedSetprintedCopies(this, value);
+        OpenAccessEnhancedSetprintedCopies(this, value);
       }
     } 
 
@@ -402,11 +400,11 @@ namespace Zalrivex.Skyline.DatabaseLayer
     { 
       get 
       {
-        return this.OpenAccessEnhancedGetprice(this);
+        return OpenAccessEnhancedGetprice(this);
       }
       set 
       {
-        this.OpenAccessEnhancedSetprice(this, value);
+        OpenAccessEnhancedSetprice(this, value);
       }
     } 
 
@@ -416,11 +414,11 @@ namespace Zalrivex.Skyline.DatabaseLayer
     { 
       get 
       {
-        return this.OpenAccessEnhancedGetpostCode(this);
+        return OpenAccessEnhancedGetpostCode(this);
       }
       set 
       {
-        this.OpenAccessEnhancedSetpostCode(this, value);
+        OpenAccessEnhancedSetpostCode(this, value);
       }
     } 
 
@@ -430,11 +428,11 @@ namespace Zalrivex.Skyline.DatabaseLayer
     { 
       get 
       {
-        return this.OpenAccessEnhancedGetphoneNumber(this);
+        return OpenAccessEnhancedGetphoneNumber(this);
       }
       set 
       {
-        this.OpenAccessEnhancedSetphoneNumber(this, value);
+        OpenAccessEnhancedSetphoneNumber(this, value);
       }
     } 
 
@@ -444,11 +442,11 @@ namespace Zalrivex.Skyline.DatabaseLayer
     { 
       get 
       {
-        return this.OpenAccessEnhancedGetorganisationName(this);
+        return OpenAccessEnhancedGetorganisationName(this);
       }
       set 
       {
-        this.OpenAccessEnhancedSetorganisationName(this, value);
+        OpenAccessEnhancedSetorganisationName(this, value);
       }
     } 
 
@@ -463,11 +461,11 @@ namespace Zalrivex.Skyline.DatabaseLayer
     { 
       get 
       {
-        return this.OpenAccessEnhancedGetorderId(this);
+        return OpenAccessEnhancedGetorderId(this);
       }
       set 
       {
-        this.OpenAccessEnhancedSetorderId(this, value);
+        OpenAccessEnhancedSetorderId(this, value);
       }
     } 
 
@@ -477,11 +475,11 @@ namespace Zalrivex.Skyline.DatabaseLayer
     { 
       get 
       {
-        return this.OpenAccessEnhancedGetnamePrefix(this);
+        return OpenAccessEnhancedGetnamePrefix(this);
       }
       set 
       {
-        this.OpenAccessEnhancedSetnamePrefix(this, value);
+        OpenAccessEnhancedSetnamePrefix(this, value);
       }
     } 
 
@@ -495,11 +493,11 @@ namespace Zalrivex.Skyline.DatabaseLayer
     { 
       get 
       {
-        return this.OpenAccessEnhancedGetholePunchin(this);
+        return OpenAccessEnhancedGetholePunchin(this);
       }
       set 
       {
-        this.OpenAccessEnhancedSetholePunchin(this, value);
+        OpenAccessEnhancedSetholePunchin(this, value);
       }
     } 
 
@@ -513,11 +511,11 @@ namespace Zalrivex.Skyline.DatabaseLayer
     { 
       get 
       {
-        return this.OpenAccessEnhancedGetfrontCoverPrintedSides(this);
+        return OpenAccessEnhancedGetfrontCoverPrintedSides(this);
       }
       set 
       {
-        this.OpenAccessEnhancedSetfrontCoverPrintedSides(this, value);
+        OpenAccessEnhancedSetfrontCoverPrintedSides(this, value);
       }
     } 
 
@@ -527,11 +525,11 @@ namespace Zalrivex.Skyline.DatabaseLayer
     { 
       get 
       {
-        return this.OpenAccessEnhancedGetfrontCoverPrePunchedHoles(this);
+        return OpenAccessEnhancedGetfrontCoverPrePunchedHoles(this);
       }
       set 
       {
-        this.OpenAccessEnhancedSetfrontCoverPrePunchedHoles(this, value);
+        OpenAccessEnhancedSetfrontCoverPrePunchedHoles(this, value);
       }
     } 
 
@@ -541,11 +539,11 @@ namespace Zalrivex.Skyline.DatabaseLayer
     { 
       get 
       {
-        return this.OpenAccessEnhancedGetfrontCoverPaperWeight(this);
+        return OpenAccessEnhancedGetfrontCoverPaperWeight(this);
       }
       set 
       {
-        this.OpenAccessEnhancedSetfrontCoverPaperWeight(this, value);
+        OpenAccessEnhancedSetfrontCoverPaperWeight(this, value);
       }
     } 
 
@@ -555,11 +553,11 @@ namespace Zalrivex.Skyline.DatabaseLayer
     { 
       get 
       {
-        return this.OpenAccessEnhancedGetfrontCoverPaperType(this);
+        return OpenAccessEnhancedGetfrontCoverPaperType(this);
       }
       set 
       {
-        this.OpenAccessEnhancedSetfrontCoverPaperType(this, value);
+        OpenAccessEnhancedSetfrontCoverPaperType(this, value);
       }
     } 
 
@@ -569,11 +567,11 @@ namespace Zalrivex.Skyline.DatabaseLayer
     { 
       get 
       {
-        return this.OpenAccessEnhancedGetfrontCoverPaperSize(this);
+        return OpenAccessEnhancedGetfrontCoverPaperSize(this);
       }
       set 
       {
-        this.OpenAccessEnhancedSetfrontCoverPaperSize(this, value);
+        OpenAccessEnhancedSetfrontCoverPaperSize(this, value);
       }
     } 
 
@@ -583,11 +581,11 @@ namespace Zalrivex.Skyline.DatabaseLayer
     { 
       get 
       {
-        return this.OpenAccessEnhancedGetfrontCoverPaperName(this);
+        return OpenAccessEnhancedGetfrontCoverPaperName(this);
       }
       set 
       {
-        this.OpenAccessEnhancedSetfrontCoverPaperName(this, value);
+        OpenAccessEnhancedSetfrontCoverPaperName(this, value);
       }
     } 
 
@@ -597,11 +595,11 @@ namespace Zalrivex.Skyline.DatabaseLayer
     { 
       get 
       {
-        return this.OpenAccessEnhancedGetfrontCoverPaperColour(this);
+        return OpenAccessEnhancedGetfrontCoverPaperColour(this);
       }
       set 
       {
-        this.OpenAccessEnhancedSetfrontCoverPaperColour(this, value);
+        OpenAccessEnhancedSetfrontCoverPaperColour(this, value);
       }
     } 
 
@@ -611,11 +609,11 @@ namespace Zalrivex.Skyline.DatabaseLayer
     { 
       get 
       {
-        return this.OpenAccessEnhancedGetfrontCoverNumUp(this);
+        return OpenAccessEnhancedGetfrontCoverNumUp(this);
       }
       set 
       {
-        this.OpenAccessEnhancedSetfrontCoverNumUp(this, value);
+        OpenAccessEnhancedSetfrontCoverNumUp(this, value);
       }
     } 
 
@@ -625,11 +623,11 @@ namespace Zalrivex.Skyline.DatabaseLayer
     { 
       get 
       {
-        return this.OpenAccessEnhancedGetfrontCoverLaminated(this);
+        return OpenAccessEnhancedGetfrontCoverLaminated(this);
       }
       set 
       {
-        this.OpenAccessEnhancedSetfrontCoverLaminated(this, value);
+        OpenAccessEnhancedSetfrontCoverLaminated(this, value);
       }
     } 
 
@@ -639,11 +637,11 @@ namespace Zalrivex.Skyline.DatabaseLayer
     { 
       get 
       {
-        return this.OpenAccessEnhancedGetfolding(this);
+        return OpenAccessEnhancedGetfolding(this);
       }
       set 
       {
-        this.OpenAccessEnhancedSetfolding(this, value);
+        OpenAccessEnhancedSetfolding(this, value);
       }
     } 
 
@@ -653,11 +651,11 @@ namespace Zalrivex.Skyline.DatabaseLayer
     { 
       get 
       {
-        return this.OpenAccessEnhancedGetfirstName(this);
+        return OpenAccessEnhancedGetfirstName(this);
       }
       set 
       {
-        this.OpenAccessEnhancedSetfirstName(this, value);
+        OpenAccessEnhancedSetfirstName(this, value);
       }
     } 
 
@@ -667,11 +665,11 @@ namespace Zalrivex.Skyline.DatabaseLayer
     { 
       get 
       {
-        return this.OpenAccessEnhancedGetfamilyName(this);
+        return OpenAccessEnhancedGetfamilyName(this);
       }
       set 
       {
-        this.OpenAccessEnhancedSetfamilyName(this, value);
+        OpenAccessEnhancedSetfamilyName(this, value);
       }
     } 
 
@@ -681,11 +679,11 @@ namespace Zalrivex.Skyline.DatabaseLayer
     { 
       get 
       {
-        return this.OpenAccessEnhancedGetemailAddress(this);
+        return OpenAccessEnhancedGetemailAddress(this);
       }
       set 
       {
-        this.OpenAccessEnhancedSetemailAddress(this, value);
+        OpenAccessEnhancedSetemailAddress(this, value);
       }
     } 
 
@@ -695,11 +693,11 @@ namespace Zalrivex.Skyline.DatabaseLayer
     { 
       get 
       {
-        return this.OpenAccessEnhancedGetdocumentName(this);
+        return OpenAccessEnhancedGetdocumentName(this);
       }
       set 
       {
-        this.OpenAccessEnhancedSetdocumentName(this, value);
+        OpenAccessEnhancedSetdocumentName(this, value);
       }
     } 
 
@@ -709,11 +707,11 @@ namespace Zalrivex.Skyline.DatabaseLayer
     { 
       get 
       {
-        return this.OpenAccessEnhancedGetdeliveryMethod(this);
+        return OpenAccessEnhancedGetdeliveryMethod(this);
       }
       set 
       {
-        this.OpenAccessEnhancedSetdeliveryMethod(this, value);
+        OpenAccessEnhancedSetdeliveryMethod(this, value);
       }
     } 
 
@@ -726,11 +724,11 @@ namespace Zalrivex.Skyline.DatabaseLayer
     { 
       get 
       {
-        return this.OpenAccessEnhancedGetdateRequired(this);
+        return OpenAccessEnhancedGetdateRequired(this);
       }
       set 
       {
-        this.OpenAccessEnhancedSetdateRequired(this, value);
+        OpenAccessEnhancedSetdateRequired(this, value);
       }
     } 
 
@@ -745,11 +743,11 @@ namespace Zalrivex.Skyline.DatabaseLayer
     { 
       get 
       {
-        return this.OpenAccessEnhancedGetdatePrinted(this);
+        return OpenAccessEnhancedGetdatePrinted(this);
       }
       set 
       {
-        this.OpenAccessEnhancedSetdatePrinted(this, value);
+        OpenAccessEnhancedSetdatePrinted(this, value);
       }
     } 
 
@@ -763,11 +761,11 @@ namespace Zalrivex.Skyline.DatabaseLayer
     { 
       get 
       {
-        return this.OpenAccessEnhancedGetcustomDocumentOption6(this);
+        return OpenAccessEnhancedGetcustomDocumentOption6(this);
       }
       set 
       {
-        this.OpenAccessEnhancedSetcustomDocumentOption6(this, value);
+        OpenAccessEnhancedSetcustomDocumentOption6(this, value);
       }
     } 
 
@@ -777,11 +775,11 @@ namespace Zalrivex.Skyline.DatabaseLayer
     { 
       get 
       {
-        return this.OpenAccessEnhancedGetcustomDocumentOption5(this);
+        return OpenAccessEnhancedGetcustomDocumentOption5(this);
       }
       set 
       {
-        this.OpenAccessEnhancedSetcustomDocumentOption5(this, value);
+        OpenAccessEnhancedSetcustomDocumentOption5(this, value);
       }
     } 
 
@@ -791,11 +789,11 @@ namespace Zalrivex.Skyline.DatabaseLayer
     { 
       get 
       {
-        return this.OpenAccessEnhancedGetcustomDocumentOption4(this);
+        return OpenAccessEnhancedGetcustomDocumentOption4(this);
       }
       set 
       {
-        this.OpenAccessEnhancedSetcustomDocumentOption4(this, value);
+        OpenAccessEnhancedSetcustomDocumentOption4(this, value);
       }
     } 
 
@@ -805,11 +803,11 @@ namespace Zalrivex.Skyline.DatabaseLayer
     { 
       get 
       {
-        return this.OpenAccessEnhancedGetcustomDocumentOption3(this);
+        return OpenAccessEnhancedGetcustomDocumentOption3(this);
       }
       set 
       {
-        this.OpenAccessEnhancedSetcustomDocumentOption3(this, value);
+        OpenAccessEnhancedSetcustomDocumentOption3(this, value);
       }
     } 
 
@@ -819,11 +817,11 @@ namespace Zalrivex.Skyline.DatabaseLayer
     { 
       get 
       {
-        return this.OpenAccessEnhancedGetcustomDocumentOption2(this);
+        return OpenAccessEnhancedGetcustomDocumentOption2(this);
       }
       set 
       {
-        this.OpenAccessEnhancedSetcustomDocumentOption2(this, value);
+        OpenAccessEnhancedSetcustomDocumentOption2(this, value);
       }
     } 
 
@@ -833,11 +831,11 @@ namespace Zalrivex.Skyline.DatabaseLayer
     { 
       get 
       {
-        return this.OpenAccessEnhancedGetcustomDocumentOption1(this);
+        return OpenAccessEnhancedGetcustomDocumentOption1(this);
       }
       set 
       {
-        this.OpenAccessEnhancedSetcustomDocumentOption1(this, value);
+        OpenAccessEnhancedSetcustomDocumentOption1(this, value);
       }
     } 
 
@@ -851,11 +849,11 @@ namespace Zalrivex.Skyline.DatabaseLayer
     { 
       get 
       {
-        return this.OpenAccessEnhancedGetcustomDelivery5(this);
+        return OpenAccessEnhancedGetcustomDelivery5(this);
       }
       set 
       {
-        this.OpenAccessEnhancedSetcustomDelivery5(this, value);
+        OpenAccessEnhancedSetcustomDelivery5(this, value);
       }
     } 
 
@@ -865,11 +863,11 @@ namespace Zalrivex.Skyline.DatabaseLayer
     { 
       get 
       {
-        return this.OpenAccessEnhancedGetcustomDelivery4(this);
+        return OpenAccessEnhancedGetcustomDelivery4(this);
       }
       set 
       {
-        this.OpenAccessEnhancedSetcustomDelivery4(this, value);
+        OpenAccessEnhancedSetcustomDelivery4(this, value);
       }
     } 
 
@@ -879,11 +877,11 @@ namespace Zalrivex.Skyline.DatabaseLayer
     { 
       get 
       {
-        return this.OpenAccessEnhancedGetcustomDelivery3(this);
+        return OpenAccessEnhancedGetcustomDelivery3(this);
       }
       set 
       {
-        this.OpenAccessEnhancedSetcustomDelivery3(this, value);
+        OpenAccessEnhancedSetcustomDelivery3(this, value);
       }
     } 
 
@@ -893,11 +891,11 @@ namespace Zalrivex.Skyline.DatabaseLayer
     { 
       get 
       {
-        return this.OpenAccessEnhancedGetcustomDelivery2(this);
+        return OpenAccessEnhancedGetcustomDelivery2(this);
       }
       set 
       {
-        this.OpenAccessEnhancedSetcustomDelivery2(this, value);
+        OpenAccessEnhancedSetcustomDelivery2(this, value);
       }
     } 
 
@@ -907,11 +905,11 @@ namespace Zalrivex.Skyline.DatabaseLayer
     { 
       get 
       {
-        return this.OpenAccessEnhancedGetcustomDelivery1(this);
+        return OpenAccessEnhancedGetcustomDelivery1(this);
       }
       set 
       {
-        this.OpenAccessEnhancedSetcustomDelivery1(this, value);
+        OpenAccessEnhancedSetcustomDelivery1(this, value);
       }
     } 
 
@@ -925,11 +923,11 @@ namespace Zalrivex.Skyline.DatabaseLayer
     { 
       get 
       {
-        return this.OpenAccessEnhancedGetcollated(this);
+        return OpenAccessEnhancedGetcollated(this);
       }
       set 
       {
-        this.OpenAccessEnhancedSetcollated(this, value);
+        OpenAccessEnhancedSetcollated(this, value);
       }
     } 
 
@@ -939,11 +937,11 @@ namespace Zalrivex.Skyline.DatabaseLayer
     { 
       get 
       {
-        return this.OpenAccessEnhancedGetcity(this);
+        return OpenAccessEnhancedGetcity(this);
       }
       set 
       {
-        this.OpenAccessEnhancedSetcity(this, value);
+        OpenAccessEnhancedSetcity(this, value);
       }
     } 
     #endregion

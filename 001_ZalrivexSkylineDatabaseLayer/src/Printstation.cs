@@ -4,7 +4,6 @@ using System.Collections;
 using System.Collections.Generic;
 using Telerik.OpenAccess;
 using Telerik.OpenAccess.Metadata.Fluent;
-using Telerik.OpenAccess.Metadata.Fluent.Advanced;
 namespace Zalrivex.Skyline.DatabaseLayer
 {  
 	/// <summary>

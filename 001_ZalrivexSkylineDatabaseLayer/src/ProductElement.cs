@@ -6,7 +6,6 @@ namespace Zalrivex.Skyline.DatabaseLayer {
 	using Telerik.OpenAccess;
 	using Telerik.OpenAccess.Metadata;
 	using Telerik.OpenAccess.Metadata.Fluent;
-	using Telerik.OpenAccess.Metadata.Fluent.Advanced;
 	
 	
 	/// <summary>

@@ -4,7 +4,6 @@ namespace Zalrivex.Skyline.DatabaseLayer
     using Telerik.OpenAccess;
     using Telerik.OpenAccess.Metadata;
     using Telerik.OpenAccess.Metadata.Fluent;
-    using Telerik.OpenAccess.Query.Linq;
     
     /// <summary>
     /// The key is produced by the database on insert and read back by the ORM, so any value set on

@@ -8,7 +8,6 @@ namespace Zalrivex.Skyline.DatabaseLayer
 	using System.Web.Caching;
 	using System.Linq.Expressions;
 	using System.Transactions;
-	using Microsoft.Practices.EnterpriseLibrary.Data;
 	using System.Web.Configuration;
 
 	using Telerik.OpenAccess;
@@ -16,7 +15,6 @@ namespace Zalrivex.Skyline.DatabaseLayer
 	using Telerik.OpenAccess.Metadata;
 	using Telerik.OpenAccess.Data.Common;
 	using Telerik.OpenAccess.Metadata.Fluent;
-	using Telerik.OpenAccess.Metadata.Fluent.Advanced;
  using EntityFramework;
 
 	/// <summary>

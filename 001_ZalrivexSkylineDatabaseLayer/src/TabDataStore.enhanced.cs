@@ -7,7 +7,6 @@ namespace Zalrivex.Skyline.DatabaseLayer {
 	using Telerik.OpenAccess;
 	using Telerik.OpenAccess.Metadata;
 	using Telerik.OpenAccess.Metadata.Fluent;
-	using Telerik.OpenAccess.Metadata.Fluent.Advanced;
 			
 	public partial class Tab : global::Telerik.OpenAccess.SPI.dataobjects.PersistenceCapable
 	{

@@ -3,11 +3,9 @@ namespace Zalrivex.Skyline.DatabaseLayer
     using global::System;
     using global::System.Collections.Generic;
     using global::Telerik.OpenAccess;
-    using global::Telerik.OpenAccess.Core;
     using global::Telerik.OpenAccess.Data.Common;
     using global::Telerik.OpenAccess.Metadata;
     using global::Telerik.OpenAccess.Metadata.Fluent;
-    using global::Telerik.OpenAccess.Metadata.Fluent.Advanced;
     
     
     /// <summary>

@@ -5,11 +5,8 @@ namespace Zalrivex.Skyline.DatabaseLayer
 	using Telerik.OpenAccess;
 	using Telerik.OpenAccess.Metadata;
 	using Telerik.OpenAccess.Metadata.Fluent;
-	using Telerik.OpenAccess.Metadata.Fluent.Advanced;
 
 	using Telerik.OpenAccess.Data.Common;
-	using Telerik.OpenAccess.Remote;
-	using Telerik.OpenAccess.RuntimeFramework;
 
 #pragma warning disable 1591
 

@@ -4,17 +4,11 @@ using System.Collections;
 using System.Collections.Generic;
 using System.Data;
 using Telerik.OpenAccess;
-using Telerik.OpenAccess.Exceptions;
 using Telerik.OpenAccess.Metadata;
 using Telerik.OpenAccess.RT;
-using Telerik.OpenAccess.RT.Cache;
-using Telerik.OpenAccess.RT.Exceptions;
-using Telerik.OpenAccess.RT.PersistenceContext;
-using Telerik.OpenAccess.Spatial;
 using Telerik.OpenAccess.SPI;
 using Telerik.OpenAccess.SPI.dataobjects;
 using Telerik.OpenAccess.Data.Common;
-using Telerik.OpenAccess.Query.Execution.Interception;
 namespace Zalrivex.Skyline.DatabaseLayer
 {
     /// <summary>

@@ -1,7 +1,6 @@
 using System;
 using System.Linq.Expressions;
 using System.Security.Cryptography;
-using Microsoft.Practices.EnterpriseLibrary.Data;
 using Telerik.OpenAccess;
 
 using System.Data.Common;

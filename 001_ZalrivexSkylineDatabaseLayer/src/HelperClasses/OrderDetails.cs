@@ -1,8 +1,8 @@
 using System;
-using Zalrivex.Skyline.EntityFramework;
 
 namespace Zalrivex.Skyline.DatabaseLayer.HelperClasses
 {
+    using Zalrivex.Skyline.EntityFramework;
     /// <summary>
     /// Helper class for the order details.
     /// </summary>

@@ -2,11 +2,11 @@ using System;
 using System.Collections.Generic;
 using System.Linq;
 using Zalrivex.Skyline.DatabaseLayer;
-using Zalrivex.Skyline.EntityFramework;
 using Zalrivex.Skyline.Objects;
 
 namespace Zalrivex.Skyline.DatabaseLayer.Helpers
 {
+    using Zalrivex.Skyline.EntityFramework;
     public class ChiliHelper
     {
         public static ChiliConfig GetChiliConfigDetails(SkylineEntities context)

@@ -1,4 +1,3 @@
-using Zalrivex.Skyline.EntityFramework;
 using Zalrivex.Skyline.Library;
 using System;
 using System.Collections.Generic;
@@ -7,6 +6,7 @@ using Zalrivex.Skyline.Translations;
 
 namespace Zalrivex.Skyline.DatabaseLayer.Helpers
 {
+    using Zalrivex.Skyline.EntityFramework;
     /// <summary>
     /// Config Helper
     /// </summary>
@@ -889,7 +889,7 @@ namespace Zalrivex.Skyline.DatabaseLayer.Helpers
                     PortalId = portalId,
                     Key = key,
                     Value = value,
-                    DataType = "boolean",
+                    DataType = "text",
                     HostCanView = true,
                     PortalCanView = true
                 };
@@ -1633,7 +1633,7 @@ namespace Zalrivex.Skyline.DatabaseLayer.Helpers
             setting.Key = "PaperOriginals.DocumentNameErrorLabel";
             // The default comes from a resource string and is fixed in whatever culture is active
             // when this runs.
-            setting.Value = Website.PaperCopiesMissingDetails;
+            setting.Value = Translations.Website.PaperCopiesMissingDetails;
             setting.PortalId = null;
             setting.DataType = "text";
             setting.HostCanView = true;

@@ -2,20 +2,17 @@ using System;
 using System.Linq;
 using System.Collections.Generic;
 using System.IO;
-using Zalrivex.Skyline.EntityFramework;
 using Zalrivex.Skyline.Library;
 using Zalrivex.Skyline.DatabaseLayer;
 using Zalrivex.Skyline.DatabaseLayer.HelperClasses;
-using Order = Zalrivex.Skyline.EntityFramework.Order;
-using User = Zalrivex.Skyline.EntityFramework.User;
 using Zalrivex.Skyline.Objects;
-using Zalrivex.Skyline.BusinessLogicLayer.Utilities;
 using Zalrivex.Skyline.DatabaseLayer.Helpers;
-using Telerik.OpenAccess;
-using Zalrivex.Skyline.ParserLayer;
 
 namespace Zalrivex.Skyline.DatabaseLayer.Helpers
 {
+    using Zalrivex.Skyline.EntityFramework;
+    using Order = Zalrivex.Skyline.EntityFramework.Order;
+    using User = Zalrivex.Skyline.EntityFramework.User;
     public class DocumentHelper
     {
         

@@ -1,12 +1,12 @@
 using System;
 using System.Collections.Generic;
 using System.Linq;
-using Zalrivex.Skyline.EntityFramework;
 using Zalrivex.Skyline.DatabaseLayer.Helpers;
 
 
 namespace Zalrivex.Skyline.DatabaseLayer.Helpers
 {
+   using Zalrivex.Skyline.EntityFramework;
    public class DocumentTypeHelper
     {
         #region DocumentType

@@ -1,8 +1,8 @@
 using System;
-using Zalrivex.Skyline.EntityFramework;
 
 namespace Zalrivex.Skyline.DatabaseLayer.Helpers
 {
+    using Zalrivex.Skyline.EntityFramework;
     /// <summary>
     /// Static helper that writes one ErrorDetail row per call, copying the fields of an
     /// ErrorInformation as they are.
@@ -20,15 +20,12 @@ namespace Zalrivex.Skyline.DatabaseLayer.Helpers
             // an error never throws into the caller.
             try
             {
-                var polishedError = new ErrorDetail
+                var polishedError = new ErrorDetails
                 {
-                    Id = errorinfo.ErrorId,
-                    Message = errorinfo.Message,
-                    RawURL = errorinfo.RawUrl,
-                    Source = errorinfo.Source,
-                    Stack = errorinfo.Stack,
-                    Trace = errorinfo.Trace,
-                    ErrorTargetSite = errorinfo.TargetSite,
+                    ErrorId = errorinfo.ErrorId,
+                    ErrorMessage = errorinfo.Message,
+                    ErrorUrl = errorinfo.RawUrl,
+                    StackTrace = errorinfo.Stack,
                     ErrorSource = errorinfo.ErrorSource,
                     ErrorPath = errorinfo.ErrorPath,
                     DateTime = errorinfo.Datetime

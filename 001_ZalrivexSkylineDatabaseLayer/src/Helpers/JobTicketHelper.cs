@@ -2,13 +2,13 @@ using System;
 using System.Linq;
 using System.Runtime.CompilerServices;
 using Zalrivex.Skyline.Objects;
-using Order = Zalrivex.Skyline.EntityFramework.Order;
-using Zalrivex.Skyline.EntityFramework;
 using System.Data.Entity.SqlServer;
 using Zalrivex.Skyline.Library;
 
 namespace Zalrivex.Skyline.DatabaseLayer.Helpers
 {
+    using Order = Zalrivex.Skyline.EntityFramework.Order;
+    using Zalrivex.Skyline.EntityFramework;
     public static class JobTicketHelper
     {
         #region New Plan
@@ -23,7 +23,7 @@ namespace Zalrivex.Skyline.DatabaseLayer.Helpers
         public static int? GetPrintOrderedToday(string today, Guid portalId, SkylineEntities context)
         {
             var totalPages = context.Orders.Where(o => o.OrderDate.ToString("d") == today)
-                   .Join(context.OrderDetails, o => o.OrderId, od => od.OrderDetailId, (o, od) => new { o, od })
+                   .Join(context.OrderDetails, o => o.OrderId, od => od.OrderId, (o, od) => new { o, od })
                            .Join(context.JobTicketTrackings, h => h.od.OrderDetailId, jtt => jtt.OrderDetailId,
                                  (h, jtt) => jtt.TotalPages)
                                  .Sum();

@@ -1,9 +1,9 @@
-using Zalrivex.Skyline.EntityFramework;
 using System.Collections.Generic;
 using System.Linq;
 
 namespace Zalrivex.Skyline.DatabaseLayer.Helpers
 {
+    using Zalrivex.Skyline.EntityFramework;
     /// <summary>
     /// Searches the documents a user uploaded into the libraries that user owns, matching the
     /// search text against description or file name.

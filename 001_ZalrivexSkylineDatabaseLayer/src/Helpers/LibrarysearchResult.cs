@@ -1,11 +1,10 @@
 using System;
 using System.Data.Entity;
 using System.Web;
-using Zalrivex.Skyline.EntityFramework;
-using Telerik.OpenAccess;
 
 namespace Zalrivex.Skyline.DatabaseLayer.Helpers
 {
+    using Zalrivex.Skyline.EntityFramework;
     /// <summary>
     /// Search Library Result
     /// </summary>

@@ -1,9 +1,9 @@
-using Zalrivex.Skyline.EntityFramework;
 using System;
 using System.Linq;
 
 namespace Zalrivex.Skyline.DatabaseLayer.Helpers
 {
+    using Zalrivex.Skyline.EntityFramework;
     public class LicenseHelper
     {
         /// <summary>

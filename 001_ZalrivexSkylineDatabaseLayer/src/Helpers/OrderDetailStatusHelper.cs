@@ -3,12 +3,12 @@ using System.Collections.Generic;
 using System.Data.Entity;
 using System.Linq;
 using Zalrivex.Skyline.DatabaseLayer;
-using Zalrivex.Skyline.EntityFramework;
 using Zalrivex.Skyline.Objects;
 using Zalrivex.Skyline.Translations;
 
 namespace Zalrivex.Skyline.DatabaseLayer.Helpers
 {
+    using Zalrivex.Skyline.EntityFramework;
     /// <summary>
     /// Helper class for the OrderDetailStatuses
     /// </summary>

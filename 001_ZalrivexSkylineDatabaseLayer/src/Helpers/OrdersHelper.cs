@@ -1,10 +1,10 @@
 using System;
 using System.Linq;
-using Zalrivex.Skyline.EntityFramework;
 using System.Data.Entity;
 
 namespace Zalrivex.Skyline.DatabaseLayer.Helpers
 {
+    using Zalrivex.Skyline.EntityFramework;
     /// <summary>
     /// Helper For Orders
     /// </summary>

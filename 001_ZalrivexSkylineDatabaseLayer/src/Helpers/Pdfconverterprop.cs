@@ -1,4 +1,3 @@
-using Zalrivex.Skyline.BusinessLogicLayer.Utilities;
 
 
 

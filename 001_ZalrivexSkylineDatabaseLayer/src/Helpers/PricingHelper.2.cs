@@ -1,11 +1,10 @@
 using System;
 using System.Collections.Generic;
 using System.Linq;
-using Zalrivex.Skyline.EntityFramework;
-using Telerik.OpenAccess.Data.Common;
 
 namespace Zalrivex.Skyline.DatabaseLayer.Helpers
 {
+    using Zalrivex.Skyline.EntityFramework;
     public partial class PricingHelper
     {
         public static decimal GetOptionPriceById(SkylineEntities context, string type, Guid controlId, Guid portalId)

@@ -1,4 +1,3 @@
-using Zalrivex.Skyline.EntityFramework;
 using Zalrivex.Skyline.Library.Debugging;
 using System;
 using System.Collections.Generic;
@@ -8,6 +7,7 @@ using Zalrivex.Skyline.Translations.Enumerations;
 
 namespace Zalrivex.Skyline.DatabaseLayer.Helpers
 {
+	using Zalrivex.Skyline.EntityFramework;
 	public partial class PricingHelper
 	{
 		/// <summary>

@@ -1,10 +1,10 @@
 using System;
 using System.Linq;
 using Zalrivex.Skyline.Objects;
-using Zalrivex.Skyline.EntityFramework;
 
 namespace Zalrivex.Skyline.DatabaseLayer.Helpers
 {
+    using Zalrivex.Skyline.EntityFramework;
     public partial class PricingHelper
     {
         /// <summary>

@@ -1,11 +1,11 @@
 using System;
 using System.Linq;
 using System.Collections.Generic;
-using Zalrivex.Skyline.EntityFramework;
 
 namespace Zalrivex.Skyline.DatabaseLayer.Helpers
 {
-    public class PricingHelper
+    using Zalrivex.Skyline.EntityFramework;
+    public partial class PricingHelper
     {
 
         /// <summary>
@@ -115,6 +115,21 @@ namespace Zalrivex.Skyline.DatabaseLayer.Helpers
             {
                 return false;
             }
+        }
+
+        /// <summary>
+        /// Returns the price band of the named paper that covers totalPages for the printer type,
+        /// from the portal's bands or, when global is set, the global ones (null PortalId). Null
+        /// when there is none.
+        /// </summary>
+        public static PricingMedia FindMedia(SkylineEntities context, string mediaName, Guid portalId, int totalPages, int printType, bool global)
+        {
+            Guid? mediaPortalId = global ? (Guid?)null : portalId;
+
+            return context.ProductControlItems.Join(context.PricingMedias, pci => pci.ControlItemId, pm => pm.ControlItemId, (pci, pm) => new {pci, pm})
+                .Where(h => h.pci.Name == mediaName && h.pm.PortalId == mediaPortalId && h.pm.PrinterType == printType
+                            && h.pm.QtyFrom <= totalPages && h.pm.QtyTo >= totalPages)
+                .Select(h => h.pm).FirstOrDefault();
         }
 
         public static int DeleteItems(Guid elementId)

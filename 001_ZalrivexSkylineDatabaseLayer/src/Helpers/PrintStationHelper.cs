@@ -4,12 +4,12 @@ using System.Linq;
 using System.Data;
 using System.Data.SqlClient;
 using System.Data.Entity;
-using Zalrivex.Skyline.EntityFramework;
 using Zalrivex.Skyline.Objects;
-using Zalrivex.Skyline.Objects.PrintStation;
+using static Zalrivex.Skyline.Objects.PrintStation;
 
 namespace Zalrivex.Skyline.DatabaseLayer.Helpers
 {
+    using Zalrivex.Skyline.EntityFramework;
     /// <summary>
     /// Static data-access helpers. Every method except SetPrintStationName works on a context the
     /// caller owns, and each save commits only what that method changed on it.
@@ -150,8 +150,8 @@ namespace Zalrivex.Skyline.DatabaseLayer.Helpers
                 portalStatusNames = portalStatusQuery
                                        .Select(o => new OrderDetailStatuses
                                        {
-                                           Id = o.OrderDetailStatusId,
-                                           Name = o.OrderDetailStatusName
+                                           OrderDetailStatusId = o.OrderDetailStatusId,
+                                           StatusName = o.StatusName
                                        })
                                        .ToArray();
                 
@@ -176,10 +176,8 @@ namespace Zalrivex.Skyline.DatabaseLayer.Helpers
             {
                 bool addPrinter = false;
 
-                // The lookup uses p.PrintStationId, while the row is saved under the
-                // printStationId argument.
                 PrintStationPrinter printStationPrinter =
-                    context.PrintStationPrinters.Where(psp => psp.PrintStationId == p.PrintStationId
+                    context.PrintStationPrinters.Where(psp => psp.PrintStationId == printStationId
                                                            && psp.PrinterName == p.PrinterName).FirstOrDefault();
 
                 if (printStationPrinter == null)

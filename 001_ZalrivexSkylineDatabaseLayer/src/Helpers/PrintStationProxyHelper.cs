@@ -2,14 +2,11 @@ using System;
 using System.Collections.Generic;
 using System.Linq;
 using Zalrivex.Skyline.DatabaseLayer.HelperClasses;
-using Zalrivex.Skyline.EntityFramework;
 using Zalrivex.Skyline.Library.Debugging;
 using Zalrivex.Skyline.Objects;
-using Zalrivex.Skyline.Objects.CostManager;
-using Zalrivex.Skyline.Objects.PricingParts;
-using Zalrivex.Skyline.Objects.PrintStation;
+using static Zalrivex.Skyline.Objects.PricingParts;
+using static Zalrivex.Skyline.Objects.PrintStation;
 using Zalrivex.Skyline.Translations;
-using User = Zalrivex.Skyline.EntityFramework.User;
 using System.Data.Entity;
 using System.IO;
 using System.Security.Cryptography;
@@ -18,6 +15,8 @@ using System.Xml;
 
 namespace Zalrivex.Skyline.DatabaseLayer.Helpers
 {
+    using Zalrivex.Skyline.EntityFramework;
+    using User = Zalrivex.Skyline.EntityFramework.User;
     /// <summary>
     /// Static data-access helpers for the print station. Every method works on the SkylineEntities
     /// context the caller passes in and never disposes it. Several methods swallow exceptions and

@@ -2,16 +2,15 @@ using System;
 using System.Collections.Generic;
 using System.Data;
 using System.Linq;
-using Zalrivex.Skyline.EntityFramework;
 
 
-using Zalrivex.Skyline.Library.Configurations;
-using Zalrivex.Skyline.Objects.PrintStation;
+using static Zalrivex.Skyline.Objects.PrintStation;
 using Zalrivex.Skyline.Objects;
 
 
 namespace Zalrivex.Skyline.DatabaseLayer.Helpers
 {
+    using Zalrivex.Skyline.EntityFramework;
 public class PrintedTrackingHelper
     {
 
@@ -70,7 +69,6 @@ public class PrintedTrackingHelper
                 tracking.CustomDocumentOption5 = customoption5;
                 tracking.CustomDocumentOption6 = customoption6;
 
-                context.PrintedTrackings.Add(tracking);
                 context.SaveChanges();
 
             }
@@ -101,7 +99,6 @@ public class PrintedTrackingHelper
                 tracking.BodyPrintedSides = bodypritedsides;
                 tracking.BodyNumUp = bodynumup;
                 tracking.BodyLaminated = bodylaminated;
-                context.PrintedTrackings.Add(tracking);
                 context.SaveChanges();
 
             }
@@ -131,7 +128,6 @@ public class PrintedTrackingHelper
                 tracking.FrontCoverPrintedSides = frontcoverprintedsides;
                 tracking.FrontCoverNumUp = frontcovernumup;
                 tracking.FrontCoverLaminated = frontcoverlaminated;
-                context.PrintedTrackings.Add(tracking);
                 context.SaveChanges();
             }
             catch (Exception ex)
@@ -159,7 +155,6 @@ public class PrintedTrackingHelper
                 tracking.BackCoverPrintedSides = backcoverprintedsides;
                 tracking.BackCoverNumUp = backcovernumup;
                 tracking.BackCoverLaminated = backcoverlaminated;
-                context.PrintedTrackings.Add(tracking);
                 context.SaveChanges();
 
             }
@@ -198,7 +193,6 @@ public class PrintedTrackingHelper
                 tracking.CustomDelivery5 = customdelivery5;
                 tracking.DeliveryMethod = deliverymethod;
                 tracking.Priority = priority;
-                context.PrintedTrackings.Add(tracking);
                 context.SaveChanges();
 
             }
@@ -219,7 +213,6 @@ public class PrintedTrackingHelper
                 var tracking = context.PrintedTrackings.Where(varRecords => varRecords.PrintedId == printedid).FirstOrDefault();
                 tracking.RoleNames = rolenames;
                 tracking.RoleDescriptions = roledescription;
-                context.PrintedTrackings.Add(tracking);
                 context.SaveChanges();
 
             }

@@ -2,10 +2,10 @@ using System;
 using System.Collections.Generic;
 using System.Linq;
 using Zalrivex.Skyline.DatabaseLayer.HelperClasses;
-using Zalrivex.Skyline.EntityFramework;
 
 namespace Zalrivex.Skyline.DatabaseLayer.Helpers
 {
+    using Zalrivex.Skyline.EntityFramework;
     public class ProductHelper
     {
         public static Products[] GetProducts(SkylineEntities context)
@@ -37,7 +37,7 @@ namespace Zalrivex.Skyline.DatabaseLayer.Helpers
             var results = (from pp in context.PortalProducts
                            where pp.PortalId == portalId
                            join p in context.Products
-                               on pp.PortalId equals p.PortalId
+                               on pp.ProductId equals p.ProductId
                            orderby p.Name
                            select new HelperClasses.PortalProduct
                            {

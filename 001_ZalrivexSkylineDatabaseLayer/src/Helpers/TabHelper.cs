@@ -1,13 +1,13 @@
 using System;
 using System.Collections.Generic;
 using System.Linq;
-using Zalrivex.Skyline.EntityFramework;
 using Zalrivex.Skyline.Library.Debugging;
 using Zalrivex.Skyline.Translations;
 using Microsoft.Practices.EnterpriseLibrary.Data;
 
 namespace Zalrivex.Skyline.DatabaseLayer.Helpers
 {
+    using Zalrivex.Skyline.EntityFramework;
     /// <summary>
     /// Tab maintenance. Default tabs go through a stored procedure; reads, clean-up and updates go
     /// through the entity context.

@@ -1,13 +1,13 @@
 using System;
 using System.Collections.Generic;
 using System.Linq;
-using Zalrivex.Skyline.EntityFramework;
 using System.Data;
 using Zalrivex.Skyline.DatabaseLayer.HelperClasses;
 using System.Web.Security;
 
 namespace Zalrivex.Skyline.DatabaseLayer.Helpers
 {
+    using Zalrivex.Skyline.EntityFramework;
     /// <summary>
     /// Static helpers that build per-user admin views from portal user rows, ASP.NET Membership and
     /// Roles, plus default library and system email lookups.
@@ -322,8 +322,8 @@ namespace Zalrivex.Skyline.DatabaseLayer.Helpers
                         }
                     case (int)Objects.DTO.Enums.EmailTypes.PasswordChanged:
                         {
-                            emailSubject = Skyline.Translations.Emails.PasswordChangedSubject;
-                            emailContent = Skyline.Translations.Emails.PasswordChangedEmail;
+                            emailSubject = Skyline.Translations.Website.PasswordChangedSubject;
+                            emailContent = Skyline.Translations.Website.PasswordChangedEmail;
                             break;
                         }
                     case (int)Objects.DTO.Enums.EmailTypes.CustomerNewQuoteRequest:

@@ -1,10 +1,10 @@
 using System;
 using System.Collections.Generic;
 using System.Linq;
-using Zalrivex.Skyline.EntityFramework;
 
 namespace Zalrivex.Skyline.DatabaseLayer.Helpers
 {
+    using Zalrivex.Skyline.EntityFramework;
     /// <summary>
     /// Static helpers over a caller-supplied entity context. The caller owns the context and its
     /// lifetime.
