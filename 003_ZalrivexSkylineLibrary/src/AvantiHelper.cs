@@ -288,7 +288,7 @@ namespace Zalrivex.Skyline.Library
             w.WriteAttributeString("Charge", job.ShippingCharge);
             // Uses the same yyyyMMdd form as OrderDate.
             w.WriteAttributeString("RequiredDate", string.Format("{0:yyyyMMdd}", job.ShippingRequiredDate));
-            w.WriteAttributeString("ShippingMethod", job.ShippingMethod);
+            w.WriteAttributeString("ShippingMethod", job.ShippingShippingMethod);
             w.WriteAttributeString("CarrierCode", job.ShippingCarrierCode);
             w.WriteAttributeString("TrackingNumber", job.ShippingTrackingNumber);
             w.WriteAttributeString("CompanyName", job.ShippingCompanyName);

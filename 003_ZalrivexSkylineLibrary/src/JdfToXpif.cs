@@ -406,31 +406,31 @@ namespace Zalrivex.Skyline.Library
                         xpifconvert = "";
                         break;
                     case "Glossy":
-                        xpifconvert = "";
+                        xpifconvert = "glossy";
                         break;
                     case "InkJet":
                         xpifconvert = "";
                         break;
                     case "HighGloss":
-                        xpifconvert = "";
+                        xpifconvert = "high-gloss";
                         break;
                     case "Semigloss":
-                        xpifconvert = "";
+                        xpifconvert = "semi-gloss";
                         break;
                     case "Matte":
-                        xpifconvert = "";
+                        xpifconvert = "matte";
                         break;
                     case "Satin":
-                        xpifconvert = "";
+                        xpifconvert = "satin";
                         break;
                     case "None":
-                        xpifconvert = "";
+                        xpifconvert = "none";
                         break;
                     case "other":
-                        xpifconvert = "";
+                        xpifconvert = "other";
                         break;
                     default:
-                        xpifconvert = "";
+                        xpifconvert = "none";
                         break;
                 }
                 return xpifconvert;

@@ -76,9 +76,8 @@ namespace Zalrivex.Skyline.Library
             // instead.
             report.PageSettings.Margins.Bottom = new Telerik.Reporting.Drawing.Unit(0);
 
-            // mediaWidth has already been through ConvertTo, and here it goes through again. With
-            // Mm, a width of 756 becomes 200, and 200 minus a bleed of 0 becomes 53.
-            report.Width = new Telerik.Reporting.Drawing.Unit(ConvertTo(mediaWidth - mediaBleedSize, mediaUnits), mediaUnits);
+            // mediaWidth has already been through ConvertTo; the report is as wide as the panel.
+            report.Width = new Telerik.Reporting.Drawing.Unit(mediaWidth - mediaBleedSize, mediaUnits);
 
             //landscape false
             report.PageSettings.Landscape = false;

@@ -74,6 +74,7 @@ namespace Stubs.Membership
         {
             if (string.IsNullOrEmpty(username)) { status = MembershipCreateStatus.InvalidUserName; return null; }
             if (!PasswordIsValid(password)) { status = MembershipCreateStatus.InvalidPassword; return null; }
+            if (RequiresUniqueEmail && string.IsNullOrEmpty(email)) { status = MembershipCreateStatus.InvalidEmail; return null; }
             if (providerUserKey != null && !(providerUserKey is Guid)) { status = MembershipCreateStatus.InvalidProviderUserKey; return null; }
             if (Find(username) != null) { status = MembershipCreateStatus.DuplicateUserName; return null; }
             if (RequiresUniqueEmail && GetUserNameByEmail(email) != null) { status = MembershipCreateStatus.DuplicateEmail; return null; }

@@ -65,9 +65,9 @@ namespace Telerik.Reporting
 
 namespace Telerik.Reporting.Drawing
 {
-    public enum UnitType { Pixel, Point, Pica, Inch, Mm, Cm }
+    public enum UnitType { Pixel, Point, Inch, Mm }
 
-    public enum ImageSizeMode { AutoSize, Center, Normal, ScaleProportional, Stretch }
+    public enum ImageSizeMode { Normal, Stretch }
 
     public struct Unit
     {

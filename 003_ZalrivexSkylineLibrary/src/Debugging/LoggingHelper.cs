@@ -25,6 +25,8 @@ namespace Zalrivex.Skyline.Library.Debugging
             // Disposing the stream releases the handle, so the later append or delete does not hit
             // a lock.
             if (!fileInfo.Exists) fileInfo.Create().Dispose();
+            // Exists cached the state from before the file was made; Length needs it read again.
+            fileInfo.Refresh();
 
             return fileInfo;
         }

@@ -146,17 +146,16 @@ namespace Zalrivex.Skyline.Library.WebControls
         selectedLanguage = Page.Request[ "lang" ];
         if(selectedLanguage == null)
         {
-          // GetUpperBound(0) > 0 needs at least two browser languages before the first one is
-          // used; with exactly one the default is taken. A missing header makes UserLanguages
-          // null, and the catch then falls back to the default.
-          if(Page.Request.UserLanguages.GetUpperBound(0) > 0)
+          // The first browser language is used when there is at least one. A missing header makes
+          // UserLanguages null, and the catch then falls back to the default.
+          if(Page.Request.UserLanguages.GetUpperBound(0) >= 0)
             selectedLanguage = Page.Request.UserLanguages[ 0 ];
           else
             selectedLanguage = defaultLanguage;
         }
         else if(selectedLanguage == String.Empty)
         {
-          if(Page.Request.UserLanguages.GetUpperBound(0) > 0)
+          if(Page.Request.UserLanguages.GetUpperBound(0) >= 0)
             selectedLanguage = Page.Request.UserLanguages[ 0 ];
           else
             selectedLanguage = defaultLanguage;
@@ -191,14 +190,14 @@ namespace Zalrivex.Skyline.Library.WebControls
           selectedLanguage = Page.Request [ "lang" ];
           if ( selectedLanguage == null )
           {
-            if ( Page.Request.UserLanguages.GetUpperBound ( 0 ) > 0 )
+            if ( Page.Request.UserLanguages.GetUpperBound ( 0 ) >= 0 )
               selectedLanguage = Page.Request.UserLanguages [ 0 ];
             else
               selectedLanguage = defaultLanguage;
           }
           else if ( selectedLanguage == String.Empty )
           {
-            if ( Page.Request.UserLanguages.GetUpperBound ( 0 ) > 0 )
+            if ( Page.Request.UserLanguages.GetUpperBound ( 0 ) >= 0 )
               selectedLanguage = Page.Request.UserLanguages [ 0 ];
             else
               selectedLanguage = defaultLanguage;
