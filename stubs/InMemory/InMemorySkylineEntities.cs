@@ -1,5 +1,5 @@
 // Stands in for the SQL Server database behind SkylineEntities (EF6, database-first): every DbSet holds
-// an in-memory set, and SaveChanges applies the pending adds and removes, then sets each empty
+// an in-memory set, and SaveChanges applies the pending adds and removes, then sets each
 // navigation from its foreign key and fills the matching collection, as loading from the database does.
 using System;
 using System.Collections.Generic;
@@ -53,15 +53,21 @@ namespace Stubs.InMemory
             if (foreignKey == null || target.Key == null)
                 return;
 
-            foreach (var row in set.Rows.Where(r => navigation.GetValue(r) == null))
+            foreach (var row in set.Rows)
             {
                 var value = foreignKey.GetValue(row);
+                // A navigation that a changed foreign key left on another row is moved, as EF's fix-up does.
+                var current = navigation.GetValue(row);
+                if (current != null && Equals(target.Key.GetValue(current), value))
+                    continue;
                 var parent = target.Rows.FirstOrDefault(t => Equals(target.Key.GetValue(t), value));
                 if (parent == null)
                     continue;
                 navigation.SetValue(row, parent);
                 if (inverse == null)
                     continue;
+                if (current != null && inverse.GetValue(current) != null)
+                    collectionType.GetMethod("Remove").Invoke(inverse.GetValue(current), new[] { row });
                 var collection = inverse.GetValue(parent);
                 if (collection == null)
                     inverse.SetValue(parent, collection = Activator.CreateInstance(typeof(HashSet<>).MakeGenericType(set.EntityType)));

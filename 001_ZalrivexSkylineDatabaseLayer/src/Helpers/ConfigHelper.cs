@@ -869,7 +869,7 @@ namespace Zalrivex.Skyline.DatabaseLayer.Helpers
         public static void SaveConfigString(string key, string value, Guid? portalId, SkylineEntities context)
         {
             //Truncate the limits of user strings
-            value = value.Length <= 512 ? value : value.Substring(0, 511);
+            value = value.Length <= 512 ? value : value.Substring(0, 512);
 
             // A null portalId matches the global row for the key, and a non-null one matches only
             // that portal's row.
