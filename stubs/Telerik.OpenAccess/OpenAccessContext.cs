@@ -203,7 +203,8 @@ namespace Telerik.OpenAccess
                     rows.Add(row);
                 }
             return rows;
-        }    }
+        }
+    }
 }
 
 namespace Telerik.OpenAccess.Data.Common
