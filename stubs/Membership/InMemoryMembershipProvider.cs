@@ -3,9 +3,7 @@
 using System;
 using System.Collections.Generic;
 using System.Collections.Specialized;
-using System.Configuration.Provider;
 using System.Linq;
-using System.Text.RegularExpressions;
 using System.Web.Security;
 
 namespace Stubs.Membership
@@ -54,19 +52,6 @@ namespace Stubs.Membership
         private MembershipUser ToUser(Record r) => new MembershipUser(Name, r.UserName, r.Key, r.Email, r.PasswordQuestion, r.Comment, r.IsApproved,
             r.IsLockedOut, r.CreationDate, r.LastLoginDate, r.LastActivityDate, r.LastPasswordChangedDate, r.LastLockoutDate);
 
-        // SQL LIKE patterns as the SQL provider takes them: % any run, _ one character.
-        private static bool Like(string value, string pattern) => value != null && Regex.IsMatch(value,
-            "^" + Regex.Escape(pattern).Replace("%", ".*").Replace("_", ".") + "$", RegexOptions.IgnoreCase | RegexOptions.Singleline);
-
-        private MembershipUserCollection Page(IEnumerable<Record> found, int pageIndex, int pageSize, out int totalRecords)
-        {
-            List<Record> all = found.OrderBy(r => r.UserName, StringComparer.OrdinalIgnoreCase).ToList();
-            totalRecords = all.Count;
-            MembershipUserCollection users = new MembershipUserCollection();
-            foreach (Record r in all.Skip(pageIndex * pageSize).Take(pageSize)) users.Add(ToUser(r));
-            return users;
-        }
-
         private bool PasswordIsValid(string password) => password != null && password.Length >= MinRequiredPasswordLength
             && password.Count(c => !char.IsLetterOrDigit(c)) >= MinRequiredNonAlphanumericCharacters;
 
@@ -90,8 +75,6 @@ namespace Stubs.Membership
             return ToUser(record);
         }
 
-        public override bool DeleteUser(string username, bool deleteAllRelatedData) => records.Remove(Find(username));
-
         public override MembershipUser GetUser(string username, bool userIsOnline)
         {
             Record r = Find(username);
@@ -100,36 +83,8 @@ namespace Stubs.Membership
             return ToUser(r);
         }
 
-        public override MembershipUser GetUser(object providerUserKey, bool userIsOnline)
-        {
-            Record r = Users.FirstOrDefault(u => u.Key.Equals(providerUserKey));
-            return r == null ? null : GetUser(r.UserName, userIsOnline);
-        }
-
         public override string GetUserNameByEmail(string email) =>
             Users.FirstOrDefault(r => string.Equals(r.Email, email, StringComparison.OrdinalIgnoreCase))?.UserName;
-
-        public override MembershipUserCollection FindUsersByEmail(string emailToMatch, int pageIndex, int pageSize, out int totalRecords) =>
-            Page(Users.Where(r => Like(r.Email, emailToMatch)), pageIndex, pageSize, out totalRecords);
-
-        public override MembershipUserCollection FindUsersByName(string usernameToMatch, int pageIndex, int pageSize, out int totalRecords) =>
-            Page(Users.Where(r => Like(r.UserName, usernameToMatch)), pageIndex, pageSize, out totalRecords);
-
-        public override MembershipUserCollection GetAllUsers(int pageIndex, int pageSize, out int totalRecords) =>
-            Page(Users, pageIndex, pageSize, out totalRecords);
-
-        public override void UpdateUser(MembershipUser user)
-        {
-            Record r = Find(user.UserName);
-            if (r == null) throw new ProviderException("The user '" + user.UserName + "' was not found.");
-            string owner = GetUserNameByEmail(user.Email);
-            if (RequiresUniqueEmail && owner != null && owner != r.UserName) throw new ProviderException("The E-mail supplied is invalid.");
-            r.Email = user.Email;
-            r.Comment = user.Comment;
-            r.IsApproved = user.IsApproved;
-            r.LastLoginDate = user.LastLoginDate;
-            r.LastActivityDate = user.LastActivityDate;
-        }
 
         // A wrong password counts against the user; MaxInvalidPasswordAttempts in a row lock them out.
         public override bool ValidateUser(string username, string password)
@@ -146,27 +101,17 @@ namespace Stubs.Membership
             return true;
         }
 
-        public override bool ChangePassword(string username, string oldPassword, string newPassword)
-        {
-            if (!ValidateUser(username, oldPassword) || !PasswordIsValid(newPassword)) return false;
-            Record r = Find(username);
-            r.Password = newPassword;
-            r.LastPasswordChangedDate = DateTime.Now;
-            return true;
-        }
-
-        public override bool UnlockUser(string userName)
-        {
-            Record r = Find(userName);
-            if (r == null) return false;
-            r.IsLockedOut = false;
-            r.FailedPasswordAttempts = 0;
-            return true;
-        }
-
         public override bool ChangePasswordQuestionAndAnswer(string username, string password, string newPasswordQuestion, string newPasswordAnswer) => throw new NotSupportedException();
+        public override bool ChangePassword(string username, string oldPassword, string newPassword) => throw new NotSupportedException();
+        public override bool DeleteUser(string username, bool deleteAllRelatedData) => throw new NotSupportedException();
+        public override MembershipUserCollection FindUsersByEmail(string emailToMatch, int pageIndex, int pageSize, out int totalRecords) => throw new NotSupportedException();
+        public override MembershipUserCollection FindUsersByName(string usernameToMatch, int pageIndex, int pageSize, out int totalRecords) => throw new NotSupportedException();
+        public override MembershipUserCollection GetAllUsers(int pageIndex, int pageSize, out int totalRecords) => throw new NotSupportedException();
         public override int GetNumberOfUsersOnline() => throw new NotSupportedException();
+        public override MembershipUser GetUser(object providerUserKey, bool userIsOnline) => throw new NotSupportedException();
         public override string GetPassword(string username, string answer) => throw new NotSupportedException();
         public override string ResetPassword(string username, string answer) => throw new NotSupportedException();
+        public override bool UnlockUser(string userName) => throw new NotSupportedException();
+        public override void UpdateUser(MembershipUser user) => throw new NotSupportedException();
     }
 }

@@ -4,7 +4,6 @@ using System;
 using System.Collections.Generic;
 using System.Collections.Specialized;
 using System.Configuration.Provider;
-using System.Linq;
 using System.Web.Security;
 
 namespace Stubs.Membership
@@ -44,16 +43,7 @@ namespace Stubs.Membership
             Roles[roleName] = new HashSet<string>(StringComparer.OrdinalIgnoreCase);
         }
 
-        public override bool DeleteRole(string roleName, bool throwOnPopulatedRole)
-        {
-            if (!RoleExists(roleName)) return false;
-            if (throwOnPopulatedRole && UsersOf(roleName).Count > 0) throw new ProviderException("This role cannot be deleted because there are users present in it.");
-            return Roles.Remove(roleName);
-        }
-
         public override bool RoleExists(string roleName) => Roles.ContainsKey(roleName);
-
-        public override string[] GetAllRoles() => Roles.Keys.ToArray();
 
         public override void AddUsersToRoles(string[] usernames, string[] roleNames)
         {
@@ -62,19 +52,13 @@ namespace Stubs.Membership
                     if (!UsersOf(roleName).Add(username)) throw new ProviderException("The user '" + username + "' is already in role '" + roleName + "'.");
         }
 
-        public override void RemoveUsersFromRoles(string[] usernames, string[] roleNames)
-        {
-            foreach (string roleName in roleNames)
-                foreach (string username in usernames)
-                    if (!UsersOf(roleName).Remove(username)) throw new ProviderException("The user '" + username + "' is not in role '" + roleName + "'.");
-        }
-
         public override bool IsUserInRole(string username, string roleName) => Roles.TryGetValue(roleName, out HashSet<string> users) && users.Contains(username);
 
-        public override string[] GetRolesForUser(string username) => Roles.Where(r => r.Value.Contains(username)).Select(r => r.Key).ToArray();
-
-        public override string[] GetUsersInRole(string roleName) => UsersOf(roleName).ToArray();
-
+        public override bool DeleteRole(string roleName, bool throwOnPopulatedRole) => throw new NotSupportedException();
         public override string[] FindUsersInRole(string roleName, string usernameToMatch) => throw new NotSupportedException();
+        public override string[] GetAllRoles() => throw new NotSupportedException();
+        public override string[] GetRolesForUser(string username) => throw new NotSupportedException();
+        public override string[] GetUsersInRole(string roleName) => throw new NotSupportedException();
+        public override void RemoveUsersFromRoles(string[] usernames, string[] roleNames) => throw new NotSupportedException();
     }
 }
