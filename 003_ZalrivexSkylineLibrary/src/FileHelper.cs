@@ -121,7 +121,7 @@ namespace Zalrivex.Skyline.Library
                         canvas.DrawImage(oldImage, new System.Drawing.Rectangle(new System.Drawing.Point(0, 0), newSize));
                         MemoryStream m = new MemoryStream();
                         newImage.Save(m, System.Drawing.Imaging.ImageFormat.Jpeg);
-                        return m.GetBuffer();
+                        return m.ToArray();
                     }
                 }
             }

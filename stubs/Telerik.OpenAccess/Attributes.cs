@@ -1,5 +1,6 @@
 // Stand-in for the mapping attributes of Telerik OpenAccess ORM (Telerik.OpenAccess.dll), which no registry serves.
-// They carry the mapping the model's classes declare; the in-memory OpenAccessContext reads Column.IsPrimaryKey.
+// They carry the mapping the model's classes declare; the in-memory OpenAccessContext reads Column.IsPrimaryKey
+// and ForeignKeyAssociation.SharedFields/TargetFields.
 using System;
 
 namespace Telerik.OpenAccess

@@ -1,8 +1,9 @@
 // Stand-in for the context of Telerik OpenAccess ORM (Telerik.OpenAccess.dll): OpenAccessContext, IUnitOfWork,
 // ObjectKey and the command parameters. Each entity type's objects are kept in memory per connection name
-// (GetAll<T>() sees what SaveChanges() saved; Add and Delete take effect at SaveChanges()). ExecuteQuery,
-// ExecuteNonQuery, ExecuteScalar and ExecuteStoredProcedure hand the command to ADO.NET on the connection string
-// named in the application's configuration, through the provider the BackendConfiguration names.
+// (GetAll<T>() sees what SaveChanges() saved, each unset reference filled from its foreign key against the saved
+// objects; Add and Delete take effect at SaveChanges()). ExecuteQuery, ExecuteNonQuery, ExecuteScalar and
+// ExecuteStoredProcedure hand the command to ADO.NET on the connection string named in the application's
+// configuration, through the provider the BackendConfiguration names.
 using System;
 using System.Collections.Generic;
 using System.Configuration;
@@ -102,7 +103,29 @@ namespace Telerik.OpenAccess
         {
             Dictionary<Type, List<object>> store = Store;
             lock (store)
-                return store.Where(s => typeof(T).IsAssignableFrom(s.Key)).SelectMany(s => s.Value).Cast<T>().ToList().AsQueryable();
+            {
+                List<T> all = store.Where(s => typeof(T).IsAssignableFrom(s.Key)).SelectMany(s => s.Value).Cast<T>().ToList();
+                foreach (T entity in all)
+                    FillReferences(store, entity);
+                return all.AsQueryable();
+            }
+        }
+
+        // As loading from the database does, an unset reference is filled with the saved object whose TargetFields
+        // equal the entity's SharedFields (its foreign key).
+        private static void FillReferences(Dictionary<Type, List<object>> store, object entity)
+        {
+            foreach (PropertyInfo reference in entity.GetType().GetProperties())
+            {
+                ForeignKeyAssociationAttribute association = reference.GetCustomAttribute<ForeignKeyAssociationAttribute>();
+                if (association?.SharedFields == null || reference.GetValue(entity) != null)
+                    continue;
+                object key = entity.GetType().GetProperty(association.SharedFields).GetValue(entity);
+                PropertyInfo target = reference.PropertyType.GetProperty(association.TargetFields);
+                object found = store.Where(s => reference.PropertyType.IsAssignableFrom(s.Key)).SelectMany(s => s.Value).FirstOrDefault(o => Equals(target.GetValue(o), key));
+                if (found != null)
+                    reference.SetValue(entity, found);
+            }
         }
 
         public T GetObjectByKey<T>(ObjectKey key)

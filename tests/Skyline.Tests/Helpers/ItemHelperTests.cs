@@ -22,7 +22,8 @@ namespace Skyline.Tests.Helpers
             var banner = new Item { ItemId = other, ItemTypeId = 2, Name = "Banner" };
             Assert.True(ItemHelper.AddItem(db, pen));
             Assert.True(ItemHelper.AddItem(db, banner));
-            Assert.True(ItemHelper.AddItemToPortal(db, new ItemPortal { ItemPortalId = Guid.NewGuid(), PortalId = portal, ItemId = item, Item = pen }));
+            // Saved with only its ItemId, as the database holds it; the query reaches the item through it.
+            Assert.True(ItemHelper.AddItemToPortal(db, new ItemPortal { ItemPortalId = Guid.NewGuid(), PortalId = portal, ItemId = item }));
             Assert.True(ItemHelper.AddItemToPortal(db, new ItemPortal { ItemPortalId = Guid.NewGuid(), PortalId = portal, ItemId = other, Item = banner }));
             Assert.True(ItemHelper.AddImage(db, new ImageItemLibrary { ItemImageLibraryId = Guid.NewGuid(), ItemId = item, ImageMedium = new byte[] { 1 }, ImageLarge = new byte[] { 2 } }));
 

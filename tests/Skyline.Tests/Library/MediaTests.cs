@@ -77,13 +77,19 @@ namespace Skyline.Tests.SkylineLibrary
             Assert.Equal(Color.FromArgb(245, 100, 4).ToArgb(), recoloured.GetPixel(0, 0).ToArgb());
             Assert.Equal(Color.Black.ToArgb(), recoloured.GetPixel(1, 0).ToArgb());
 
-            byte[] jpeg = ImageHelper.ImageToByteArray(Filled(400, 300, Color.Green));
-            Assert.Equal(new Size(400, 300), ImageHelper.ByteArrayToImage(jpeg).Size);
+            // Noise makes a JPEG large enough that a stream's buffer runs past its end.
+            Bitmap noisy = new Bitmap(1200, 900);
+            Random random = new Random(1);
+            for (int x = 0; x < 1200; x++)
+                for (int y = 0; y < 900; y++)
+                    noisy.SetPixel(x, y, Color.FromArgb(random.Next(256), random.Next(256), random.Next(256)));
+            byte[] jpeg = ImageHelper.ImageToByteArray(noisy);
+            Assert.Equal(new Size(1200, 900), ImageHelper.ByteArrayToImage(jpeg).Size);
             Assert.Null(ImageHelper.ByteArrayToImage(new byte[] { 1, 2, 3 }));
 
-            byte[] resized = ImageHelper.ResizeImageFile(jpeg, 200);
+            byte[] resized = ImageHelper.ResizeImageFile(jpeg, 800);
             Assert.Equal(new byte[] { 0xFF, 0xD9 }, resized.Skip(resized.Length - 2));
-            Assert.Equal(new Size(200, 150), Image.FromStream(new MemoryStream(resized)).Size);
+            Assert.Equal(new Size(800, 600), Image.FromStream(new MemoryStream(resized)).Size);
 
             string path = Path.Combine(Path.GetTempPath(), "skyline-" + Guid.NewGuid() + ".png");
             Filled(1000, 500, Color.Green).Save(path, ImageFormat.Png);
