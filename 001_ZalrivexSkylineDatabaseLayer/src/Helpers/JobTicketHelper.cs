@@ -22,7 +22,9 @@ namespace Zalrivex.Skyline.DatabaseLayer.Helpers
         /// <returns></returns>
         public static int? GetPrintOrderedToday(string today, Guid portalId, SkylineEntities context)
         {
-            var totalPages = context.Orders.Where(o => o.OrderDate.ToString("d") == today)
+            if (!DateTime.TryParse(today, out DateTime day)) return 0;
+            DateTime nextDay = day.AddDays(1);
+            var totalPages = context.Orders.Where(o => o.PortalId == portalId && o.OrderDate >= day && o.OrderDate < nextDay)
                    .Join(context.OrderDetails, o => o.OrderId, od => od.OrderId, (o, od) => new { o, od })
                            .Join(context.JobTicketTrackings, h => h.od.OrderDetailId, jtt => jtt.OrderDetailId,
                                  (h, jtt) => jtt.TotalPages)

@@ -25,10 +25,17 @@ namespace Zalrivex.Skyline.DatabaseLayer.Helpers
             // Excludes statuses flagged as deleted and orders the rest by display order.
             var ods = context.OrderDetailStatus.Where(ode => ode.PortalId == portalId && ode.StatusDeleted == false).OrderBy(ode => ode.DisplayOrder);
 
-            // Each row is projected to a new OrderDetailStatuses with no fields copied from the
-            // entity. The result has one element per matching status, and the entity values are
-            // not carried over.
-            return ods.Select(order => new OrderDetailStatuses()).Distinct().ToArray();
+            return ods.Select(order => new OrderDetailStatuses
+            {
+                OrderDetailStatusId = order.OrderDetailStatusId, PortalId = (Guid)order.PortalId, StatusName = order.StatusName,
+                ShowUser = order.ShowUser, EmailUser = order.EmailUser, AllowDelete = order.AllowDelete, InitialStatus = order.InitialStatus,
+                ShowPrintStation = order.ShowPrintStation, EndUserDisplay = order.EndUserDisplay,
+                AwaitingPaperOriginals = order.AwaitingPaperOriginals, QueryOutstanding = order.QueryOutstanding,
+                InProduction = order.InProduction, Printed = order.Printed, Deleted = order.Deleted, Archived = order.Archived,
+                Complete = order.Complete, Downloaded = order.Downloaded, SystemStatus = order.SystemStatus,
+                StatusDeleted = order.StatusDeleted, EmailContent = order.EmailContent, EmailSubject = order.EmailSubject,
+                PaperOriginalsRecieved = order.PaperOriginalsRecieved ?? false, DisplayOrder = order.DisplayOrder ?? 0
+            }).Distinct().ToArray();
         }
 
         /// <summary>
@@ -88,10 +95,10 @@ namespace Zalrivex.Skyline.DatabaseLayer.Helpers
         public static void AddCustomStatusWithOrm(string statusName, Guid portalId, bool showUser, string endUserDisplay, bool emailUser,
             bool allowDelete, bool showPrintStation, SkylineEntities context)
         {
-            // The id is not assigned here, unlike AddSystemStatusWithOrm, so it keeps whatever the
-            // entity or the database supplies. SystemStatus is left unset, which keeps custom
-            // statuses out of GetSystemStatusesWithOrm.
+            // Gives the row a new id, as AddSystemStatusWithOrm does. SystemStatus is left unset,
+            // which keeps custom statuses out of GetSystemStatusesWithOrm.
             OrderDetailStatus newStatus = new OrderDetailStatus();
+            newStatus.OrderDetailStatusId = Guid.NewGuid();
 
             newStatus.PortalId = portalId;
             newStatus.StatusName = statusName;

@@ -20,13 +20,13 @@ namespace Zalrivex.Skyline.DatabaseLayer.Helpers
         }
 
         /// <summary>
-        /// The portalid argument is not used in the query; every non-deleted status shown at the
-        /// print station is returned, ordered by DisplayOrder.
+        /// Every non-deleted status of the portal shown at the print station is returned, ordered by
+        /// DisplayOrder.
         /// </summary>
         public static List<OrderDetailStatus> GetPortalStatuses(SkylineEntities context, Guid portalid)
         {
             List<OrderDetailStatus> OrderStatusList =
-             context.OrderDetailStatus.Where(o => o.ShowPrintStation && o.StatusDeleted == false).OrderBy(o=>o.DisplayOrder).ToList();
+             context.OrderDetailStatus.Where(o => o.PortalId == portalid && o.ShowPrintStation && o.StatusDeleted == false).OrderBy(o=>o.DisplayOrder).ToList();
             return OrderStatusList;
         }
 

@@ -32,7 +32,44 @@ public class PrintedTrackingHelper
         {
             var result = from tracking in context.PrintedTrackings
                          where tracking.OrderId == orderId.ToString() 
-                         select new Zalrivex.Skyline.Objects.PrintStation.PrintedTrackings();
+                         select new Zalrivex.Skyline.Objects.PrintStation.PrintedTrackings
+                         {
+                             PrintedId = tracking.PrintedId, OrderDetailId = tracking.OrderDetailId, OrderId = tracking.OrderId,
+                             DatePrinted = tracking.DatePrinted, ProductName = tracking.ProductName, DocumentName = tracking.DocumentName,
+                             RequestedCopies = tracking.RequestedCopies, DateRequired = tracking.DateRequired, Priority = tracking.Priority,
+                             DeliveryMethod = tracking.DeliveryMethod, AccountCode = tracking.AccountCode, Price = tracking.Price,
+                             PrinterName = tracking.PrinterName, PrinterType = tracking.PrinterType, TotalPages = tracking.TotalPages,
+                             PrintedPages = tracking.PrintedPages, PrintedCopies = tracking.PrintedCopies, Collated = tracking.Collated,
+                             Scaling = tracking.Scaling, Binding = tracking.Binding, Folding = tracking.Folding, HolePunchin = tracking.HolePunchin,
+                             Stapling = tracking.Stapling, CustomDocumentOption1 = tracking.CustomDocumentOption1,
+                             CustomDocumentOption2 = tracking.CustomDocumentOption2, CustomDocumentOption3 = tracking.CustomDocumentOption3,
+                             CustomDocumentOption4 = tracking.CustomDocumentOption4, CustomDocumentOption5 = tracking.CustomDocumentOption5,
+                             CustomDocumentOption6 = tracking.CustomDocumentOption6, BodyPaperName = tracking.BodyPaperName,
+                             BodyPaperType = tracking.BodyPaperType, BodyPaperSize = tracking.BodyPaperSize,
+                             BodyPaperColour = tracking.BodyPaperColour, BodyPaperWeight = tracking.BodyPaperWeight,
+                             BodyPrePunchedHoles = tracking.BodyPrePunchedHoles, BodyPrintedSides = tracking.BodyPrintedSides,
+                             BodyNumUp = tracking.BodyNumUp, BodyLaminated = tracking.BodyLaminated,
+                             FrontCoverPaperName = tracking.FrontCoverPaperName, FrontCoverPaperType = tracking.FrontCoverPaperType,
+                             FrontCoverPaperSize = tracking.FrontCoverPaperSize, FrontCoverPaperColour = tracking.FrontCoverPaperColour,
+                             FrontCoverPaperWeight = tracking.FrontCoverPaperWeight, FrontCoverPrePunchedHoles = tracking.FrontCoverPrePunchedHoles,
+                             FrontCoverPrintedSides = tracking.FrontCoverPrintedSides, FrontCoverNumUp = tracking.FrontCoverNumUp,
+                             FrontCoverLaminated = tracking.FrontCoverLaminated, BackCoverPaperName = tracking.BackCoverPaperName,
+                             BackCoverPaperType = tracking.BackCoverPaperType, BackCoverPaperSize = tracking.BackCoverPaperSize,
+                             BackCoverPaperColour = tracking.BackCoverPaperColour, BackCoverPaperWeight = tracking.BackCoverPaperWeight,
+                             BackCoverPrePunchedHoles = tracking.BackCoverPrePunchedHoles, BackCoverPrintedSides = tracking.BackCoverPrintedSides,
+                             BackCoverNumUp = tracking.BackCoverNumUp, BackCoverLaminated = tracking.BackCoverLaminated, Username = tracking.Username,
+                             NamePrefix = tracking.NamePrefix, FirstName = tracking.FirstName, FamilyName = tracking.FamilyName,
+                             EmailAddress = tracking.EmailAddress, PhoneNumber = tracking.PhoneNumber, OrganisationName = tracking.OrganisationName,
+                             Street = tracking.Street, City = tracking.City, Region = tracking.Region, PostCode = tracking.PostCode,
+                             CustomDelivery1 = tracking.CustomDelivery1, CustomDelivery2 = tracking.CustomDelivery2,
+                             CustomDelivery3 = tracking.CustomDelivery3, CustomDelivery4 = tracking.CustomDelivery4,
+                             CustomDelivery5 = tracking.CustomDelivery5, AccountCodeName = tracking.AccountCodeName,
+                             AccountCodeDescription = tracking.AccountCodeDescription, RoleNames = tracking.RoleNames,
+                             RoleDescriptions = tracking.RoleDescriptions, PrinterPdl = tracking.PrinterPdl, PortalId = tracking.PortalId,
+                             PortalName = tracking.PortalName, BodySheets = tracking.BodySheets, FrontCoverSheets = tracking.FrontCoverSheets,
+                             BackCoverSheets = tracking.BackCoverSheets, PrintedSides = tracking.PrintedSides,
+                             FrontCoverPrinterType = tracking.FrontCoverPrinterType, BackCoverPrinterType = tracking.BackCoverPrinterType
+                         };
            return result.FirstOrDefault();
         }
 

@@ -26,7 +26,9 @@ namespace Skyline.Tests.Helpers
             db.SaveChanges();
 
             Assert.Equal(new[] { "New", "Proof", "Printed" }, OrderDetailStatusHelper.GetPortalStatuses(portal, db).Select(s => s.StatusName));
-            Assert.Equal(5, OrderDetailStatusHelper.GetStatusesByPortalWithOrm(portal, db).Length);
+            var byPortal = OrderDetailStatusHelper.GetStatusesByPortalWithOrm(portal, db);
+            Assert.Equal(new[] { "New", "Proof", "Printed", "Archived", "Deleted" }, byPortal.Select(s => s.StatusName));
+            Assert.Equal(new object[] { deleted, portal, 54 }, new object[] { byPortal[4].OrderDetailStatusId, byPortal[4].PortalId, byPortal[4].DisplayOrder });
             Assert.Equal(6, OrderDetailStatusHelper.GetAllStatusesWithOrm(db).Count);
             Assert.Equal(new[] { "Archived", "Deleted", "New", "Printed" }, OrderDetailStatusHelper.GetSystemStatusesWithOrm(portal, db).Select(s => s.StatusName).OrderBy(n => n));
             Assert.Equal("Deleted", OrderDetailStatusHelper.GetStatusEntityWithOrm(deleted, db).Single().StatusName);
@@ -42,13 +44,15 @@ namespace Skyline.Tests.Helpers
             var db = new InMemorySkylineEntities();
             OrderDetailStatusHelper.AddAllSystemStatusesToPortal(portal, db);
             OrderDetailStatusHelper.AddCustomStatusWithOrm("Proof", portal, true, "Proof sent", true, true, true, db);
+            OrderDetailStatusHelper.AddCustomStatusWithOrm("Query", portal, false, "", false, true, true, db);
 
             var system = OrderDetailStatusHelper.GetSystemStatusesWithOrm(portal, db);
             Assert.Equal(new[] { "Archived", "Awaiting Paper Originals", "Completed", "Deleted", "Initial Status", "In Production", "Printed", "Query Outstanding", "Downloaded" },
                 system.Select(s => s.StatusName));
             Assert.All(system, s => Assert.Equal(1, new[] { s.Archived, s.AwaitingPaperOriginals, s.Complete, s.Deleted, s.InitialStatus, s.InProduction, s.Printed, s.QueryOutstanding, s.Downloaded }.Count(f => f)));
             Assert.Equal(system.Single(s => s.Deleted).OrderDetailStatusId, OrderDetailStatusHelper.GetDeleteStatusId(portal, db));
-            var custom = db.OrderDetailStatus.Single(s => !s.SystemStatus);
+            Assert.Equal(2, db.OrderDetailStatus.Count(s => !s.SystemStatus && s.OrderDetailStatusId != Guid.Empty));
+            var custom = db.OrderDetailStatus.Single(s => s.StatusName == "Proof");
             Assert.Equal(new object[] { "Proof", "Proof sent", portal }, new object[] { custom.StatusName, custom.EndUserDisplay, custom.PortalId });
         }
     }

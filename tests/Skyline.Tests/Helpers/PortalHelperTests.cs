@@ -95,11 +95,13 @@ namespace Skyline.Tests.Helpers
         [Fact]
         public void PrintStationStatusesAreTheShownUndeletedOnesInDisplayOrder()
         {
-            foreach (var (name, shown, deleted, order) in new[] { ("Printed", true, false, 2), ("Received", true, false, 1), ("Hidden", false, false, 0), ("Old", true, true, 0) })
-                db.OrderDetailStatus.Add(new OrderDetailStatus { OrderDetailStatusId = Guid.NewGuid(), PortalId = branch, StatusName = name, ShowPrintStation = shown, StatusDeleted = deleted, DisplayOrder = order });
+            foreach (var (portal, name, shown, deleted, order) in new[] { (branch, "Printed", true, false, 2), (branch, "Received", true, false, 1), (branch, "Hidden", false, false, 0), (branch, "Old", true, true, 0), (main, "New", true, false, 0) })
+                db.OrderDetailStatus.Add(new OrderDetailStatus { OrderDetailStatusId = Guid.NewGuid(), PortalId = portal, StatusName = name, ShowPrintStation = shown, StatusDeleted = deleted, DisplayOrder = order });
             db.SaveChanges();
 
-            Assert.Equal(new[] { "Received", "Printed" }, PortalHelper.GetPortalStatuses(db, main).Select(s => s.StatusName));
+            Assert.Equal(new[] { "Received", "Printed" }, PortalHelper.GetPortalStatuses(db, branch).Select(s => s.StatusName));
+            Assert.Equal(new[] { "New" }, PortalHelper.GetPortalStatuses(db, main).Select(s => s.StatusName));
+            Assert.Empty(PortalHelper.GetPortalStatuses(db, Guid.NewGuid()));
         }
     }
 }

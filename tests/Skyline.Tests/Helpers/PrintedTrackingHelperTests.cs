@@ -17,7 +17,8 @@ namespace Skyline.Tests.Helpers
             PrintedTrackingHelper.JobTicketTracking(db, new PrintedTracking { PrintedId = first, OrderId = order.ToString(), DocumentName = "Report.pdf" });
             PrintedTrackingHelper.JobTicketTracking(db, new PrintedTracking { PrintedId = second, OrderId = "1001", DocumentName = "Flyer.pdf" });
 
-            Assert.NotNull(PrintedTrackingHelper.GetPrintedTracking(db, order));
+            var found = PrintedTrackingHelper.GetPrintedTracking(db, order);
+            Assert.Equal(new object[] { first, order.ToString(), "Report.pdf" }, new object[] { found.PrintedId, found.OrderId, found.DocumentName });
             Assert.Null(PrintedTrackingHelper.GetPrintedTracking(db, Guid.NewGuid()));
 
             PrintedTrackingHelper.UpdatePrinting(first, db, "Press 1", "PDF", 3, 12, null, true, null, "Wire", null, null, null, null, null, null, null, null, null);
