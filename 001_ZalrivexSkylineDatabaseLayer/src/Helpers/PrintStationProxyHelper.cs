@@ -110,9 +110,103 @@ namespace Zalrivex.Skyline.DatabaseLayer.Helpers
             return dateRequired;
         }
 
+        /// <summary>
+        /// One job per order line of the portals' orders that has a job ticket, read back from the
+        /// rows SaveJobTicketFields writes. The fields of a missing tracking row stay null.
+        /// </summary>
         public static List<OrderFields> GetAllPortalJobs(List<Guid> portalIds, SkylineEntities context)
         {
-            return null;
+            var results = (from o in context.Orders
+                           join od in context.OrderDetails on o.OrderId equals od.OrderId
+                           where portalIds.Contains(o.PortalId)
+                           let jobTicket = context.JobTicketTrackings.Where(jtt => jtt.OrderDetailId == od.OrderDetailId).FirstOrDefault()
+                           where jobTicket != null
+                           select new
+                           {
+                               o.UserId,
+                               od,
+                               jobTicket,
+                               documentBody = context.DocumentBodyTrackings.Where(dbt => dbt.TrackingID == jobTicket.TrackingId).FirstOrDefault(),
+                               frontCover = context.DocumentFrontCoverTrackings.Where(dfct => dfct.TrackingId == jobTicket.TrackingId).FirstOrDefault(),
+                               backCover = context.DocumentBackCoverTrackings.Where(dbct => dbct.TrackingId == jobTicket.TrackingId).FirstOrDefault(),
+                               status = context.OrderDetailStatus.Where(ods => ods.OrderDetailStatusId == od.OrderDetailStatusId).Select(ods => ods.StatusName).FirstOrDefault()
+                           }).ToList();
+
+            return results.Select(@t => new OrderFields
+            {
+                OrderId = @t.od.OrderId,
+                OrderDetailId = @t.od.OrderDetailId,
+                TrackingId = @t.jobTicket.TrackingId,
+                UserId = @t.UserId,
+                ProductId = @t.od.ProductID ?? Guid.Empty,
+                Status = @t.status,
+                Pages = @t.jobTicket.NumberOfPages ?? 0,
+                Copies = @t.jobTicket.DocumentQuantity ?? 0,
+                RequiredDate = @t.jobTicket.DateRequired,
+                Scaling = @t.jobTicket.Scaling,
+                Binding = @t.jobTicket.BindingType,
+                Priority = @t.jobTicket.ServiceLevel,
+                DeliveryMethod = @t.jobTicket.DeliveryMethod,
+                AccountCode = @t.jobTicket.BillingCode,
+                CompanyName = @t.jobTicket.CustomerCompanyName,
+                Notes = @t.jobTicket.DocumentUserNotes,
+                ChangeNotes = @t.jobTicket.ChangeNotes,
+                Street = @t.jobTicket.Street,
+                City = @t.jobTicket.City,
+                CustomerRegion = @t.jobTicket.Region,
+                PostCode = @t.jobTicket.PostCode,
+                NamePrefix = @t.jobTicket.CustomerPrefix,
+                FirstName = @t.jobTicket.CustomerFirstName,
+                SurName = @t.jobTicket.CustomerFamilyName,
+                PhoneNumber = @t.jobTicket.CustomerPhone,
+                EmailAddress = @t.jobTicket.CustomerEmail,
+                Folding = @t.jobTicket.Folding,
+                Stapling = @t.jobTicket.Stapling,
+                HolePunching = @t.jobTicket.HolePunch,
+                AccountName = @t.jobTicket.BillingCodeName,
+                AccountDescription = @t.jobTicket.BillingCodeDescription,
+                TotalPages = @t.jobTicket.TotalPages ?? 0,
+                BodyPrintedSides = @t.documentBody?.PrintedSides,
+                BodyPrinterColour = @t.documentBody?.PrinterType,
+                BodyPaperName = @t.documentBody?.MediaName,
+                BodyMediaType = @t.documentBody?.MediaType,
+                BodyPaperColour = @t.documentBody?.MediaColour,
+                BodyPaperWeight = @t.documentBody?.MediaWeight,
+                BodyPaperSize = @t.documentBody?.FinishedSize,
+                BodyNumUp = @t.documentBody?.NumUp,
+                BodyProductionType = @t.documentBody?.ProductionType,
+                BodyLaminating = @t.documentBody?.Laminated,
+                BodyPrePunchedHoles = @t.documentBody?.PrePunchedHoles,
+                FrontCoverPrintedSides = @t.frontCover?.PrintedSides,
+                FrontCoverPrinterColour = @t.frontCover?.PrinterType,
+                FrontCoverPaperName = @t.frontCover?.MediaName,
+                FrontCoverMediaType = @t.frontCover?.MediaType,
+                FrontCoverPaperColour = @t.frontCover?.MediaColour,
+                FrontCoverPaperWeight = @t.frontCover?.MediaWeight,
+                FrontCoverPaperSize = @t.frontCover?.FinishedSize,
+                FrontCoverNumUp = @t.frontCover?.NumUp,
+                FrontCoverProductionType = @t.frontCover?.ProductionType,
+                FrontCoverLaminating = @t.frontCover?.Laminated,
+                FrontCoverPrePunchedHoles = @t.frontCover?.PrePunchedHoles,
+                BackCoverPrintedSides = @t.backCover?.PrintedSides,
+                BackCoverPrinterColour = @t.backCover?.PrinterType,
+                BackCoverPaperName = @t.backCover?.MediaName,
+                BackCoverMediaType = @t.backCover?.MediaType,
+                BackCoverPaperColour = @t.backCover?.MediaColour,
+                BackCoverPaperWeight = @t.backCover?.MediaWeight,
+                BackCoverPaperSize = @t.backCover?.FinishedSize,
+                BackCoverNumUp = @t.backCover?.NumUp,
+                BackCoverProductionType = @t.backCover?.ProductionType,
+                BackCoverLaminating = @t.backCover?.Laminated,
+                BackCoverPrePunchedHoles = @t.backCover?.PrePunchedHoles,
+                DocumentPrice = @t.od.Price,
+                CustomDocumentOption1 = @t.od.CustomDocumentOption1Value,
+                CustomDocumentOption2 = @t.od.CustomDocumentOption2Value,
+                CustomDocumentOption3 = @t.od.CustomDocumentOption3Value,
+                CustomDocumentOption4 = @t.od.CustomDocumentOption4Value,
+                CustomDocumentOption5 = @t.od.CustomDocumentOption5Value,
+                CustomDocumentOption6 = @t.od.CustomDocumentOption6Value
+            }).ToList();
         }
 
         /// <summary>
@@ -565,11 +659,11 @@ namespace Zalrivex.Skyline.DatabaseLayer.Helpers
         {
             var result =
                context.OrderDetails.Join(context.Orders, od => od.OrderId, o => o.OrderId, (od, o) => new { od, o })
-                     .Where(@t => @t.o.PendingConfirmation == false &&
+                     .Where(@t => @t.o.PortalId == portalId && @t.o.PendingConfirmation == false &&
                          (@t.od.ApprovalRequired == false ||
                          ((@t.od.ApprovalRequired == true && @t.od.Approved == true))))
                     .OrderByDescending(@t => @t.o.OrderDate)
-                    .Select(@t => @t.o.OrderDate)
+                    .Select(@t => (DateTime?)@t.o.OrderDate)
                     .FirstOrDefault();
 
             return result;
@@ -1050,7 +1144,7 @@ namespace Zalrivex.Skyline.DatabaseLayer.Helpers
 
         public static int GetStatusCount(SkylineEntities context, Guid orderDetailStatusId)
         {
-            return 0;
+            return context.OrderDetails.Count(od => od.OrderDetailStatusId == orderDetailStatusId);
         }
 
         /// <summary>
@@ -1862,7 +1956,6 @@ namespace Zalrivex.Skyline.DatabaseLayer.Helpers
 
         /// <summary>
         /// Creates the station's preference row when it is missing, otherwise updates it.
-        /// OnlyShowAllocatedJobs and ShowErrorMessages are not written here.
         /// </summary>
         public static bool SavePrintStationPreferenceFields(PrintStationPreferenceFields fields,
                                                             Guid printStationId, SkylineEntities context)
@@ -1904,7 +1997,9 @@ namespace Zalrivex.Skyline.DatabaseLayer.Helpers
                 printstationPreferenceFields.LockJobs = fields.LockJobs;
                 printstationPreferenceFields.ShowPs = fields.ShowPs;
                 printstationPreferenceFields.ShowAllJobs = fields.ShowAllJobs;
+                printstationPreferenceFields.OnlyShowAllocatedJobs = fields.OnlyShowAllocatedJobs;
                 printstationPreferenceFields.HideAllocatedToOtherPs = fields.HideAllocatedToOtherPs;
+                printstationPreferenceFields.ShowErrorMessages = fields.ShowErrorMessages;
                 printstationPreferenceFields.JobNumberPosition = fields.JobNumberPosition;
                 printstationPreferenceFields.RecordAllPrinting = fields.RecordAllPrinting;
                 printstationPreferenceFields.CopyPdfPath = fields.CopyPdfPath;
@@ -1949,7 +2044,7 @@ namespace Zalrivex.Skyline.DatabaseLayer.Helpers
 
         /// <summary>
         /// Always inserts new rows. Existing folders are not matched, so saving the same list twice
-        /// duplicates it. Type is filled from FolderType.
+        /// duplicates it.
         /// </summary>
         public static bool SavePrintStationFolders(Guid printStationId, List<PrintStationFolder> printStationFolders, SkylineEntities context)
         {
@@ -1964,7 +2059,7 @@ namespace Zalrivex.Skyline.DatabaseLayer.Helpers
                         FolderId = folder.FolderId,
                         Name = folder.Name,
                         Location = folder.Location,
-                        Type = folder.FolderType,
+                        Type = folder.Type,
                         FolderType = folder.FolderType
                     };
 

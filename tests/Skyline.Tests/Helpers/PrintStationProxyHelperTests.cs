@@ -114,9 +114,16 @@ namespace Skyline.Tests.Helpers
         }
 
         [Fact]
-        public void SavedJobTicketFieldsReachEveryTrackingRowAndTheOrderTotalIsRecomputed()
+        public void SavedJobTicketFieldsReachEveryTrackingRowAndTheOrderTotalIsRecomputedAndReadBackAsPortalJobs()
         {
             var db = Seed();
+            Guid status = Guid.NewGuid(), user = Guid.NewGuid(), product = Guid.NewGuid();
+            db.OrderDetailStatus.Add(new OrderDetailStatus { OrderDetailStatusId = status, PortalId = Portal, StatusName = "Proof" });
+            db.Orders.Single().UserId = user;
+            var line = db.OrderDetails.Single(o => o.OrderDetailId == Line);
+            line.OrderDetailStatusId = status;
+            line.ProductID = product;
+            db.SaveChanges();
             var fields = new OrderFields { OrderDetailId = Line, Pages = 4, Copies = 3, DocumentPrice = 20, ChangeNotes = "more copies", BodyPaperName = "Silk", FrontCoverPaperName = "Card", BackCoverPaperName = "Board", CustomDocumentOption1 = "Gold" };
             Assert.True(PrintStationProxyHelper.SaveJobTicketFields(fields, db, new DateTime(2026, 3, 5)));
 
@@ -126,6 +133,11 @@ namespace Skyline.Tests.Helpers
                 db.OrderDetails.Single(o => o.OrderDetailId == Line).CustomDocumentOption1Value });
             Assert.Equal(27m, db.Orders.Single().Price);
 
+            var job = PrintStationProxyHelper.GetAllPortalJobs(new List<Guid> { Portal }, db).Single();
+            Assert.Equal(new object[] { Order, Line, Ticket, user, product, "Proof", 4, 3, 20m, "more copies", "Silk", "Card", "Board", "Gold" }, new object[] { job.OrderId, job.OrderDetailId, job.TrackingId, job.UserId, job.ProductId, job.Status,
+                job.Pages, job.Copies, job.DocumentPrice, job.ChangeNotes, job.BodyPaperName, job.FrontCoverPaperName, job.BackCoverPaperName, job.CustomDocumentOption1 });
+            Assert.Empty(PrintStationProxyHelper.GetAllPortalJobs(new List<Guid> { Guid.NewGuid() }, db));
+
             fields.OrderDetailId = Guid.NewGuid();
             Assert.False(PrintStationProxyHelper.SaveJobTicketFields(fields, db, DateTime.Now));
         }
@@ -134,11 +146,13 @@ namespace Skyline.Tests.Helpers
         public void DashboardCountsLinesBetweenDatesAndDatesOfTheLatestOrderAndPrint()
         {
             var db = Seed();
-            Guid status = Guid.NewGuid(), late = Guid.NewGuid();
+            Guid status = Guid.NewGuid(), late = Guid.NewGuid(), other = Guid.NewGuid();
             foreach (var od in db.OrderDetails)
                 od.OrderDetailStatusId = status;
             db.Orders.Add(new Order { OrderId = late, PortalId = Portal, OrderDate = new DateTime(2026, 4, 1), PendingConfirmation = true });
             db.OrderDetails.Add(new OrderDetail { OrderDetailId = Guid.NewGuid(), OrderId = late, OrderDetailStatusId = status });
+            db.Orders.Add(new Order { OrderId = other, PortalId = Guid.NewGuid(), OrderDate = new DateTime(2026, 3, 20) });
+            db.OrderDetails.Add(new OrderDetail { OrderDetailId = Guid.NewGuid(), OrderId = other });
             db.PrintedTrackings.Add(new PrintedTracking { PrintedId = Guid.NewGuid(), OrderDetailId = Line, DatePrinted = new DateTime(2026, 3, 2) });
             db.PrintedTrackings.Add(new PrintedTracking { PrintedId = Guid.NewGuid(), OrderDetailId = Line, DatePrinted = new DateTime(2026, 3, 9) });
             db.Configurations.Add(new Configuration { ConfigurationId = Guid.NewGuid(), Key = "LastUpgradeDate", Value = "2 March 2026" });
@@ -147,7 +161,9 @@ namespace Skyline.Tests.Helpers
             Assert.Equal(2, PrintStationProxyHelper.GetPortalJobsCountBetweenDates(Portal, new DateTime(2026, 3, 1), new DateTime(2026, 3, 31), status, db));
             Assert.Equal(3, PrintStationProxyHelper.GetPortalJobsCountBetweenDates(Portal, new DateTime(2026, 3, 1), new DateTime(2026, 4, 1), status, db));
             Assert.Equal(0, PrintStationProxyHelper.GetPortalJobsCountBetweenDates(Portal, new DateTime(2026, 3, 2), new DateTime(2026, 3, 31), status, db));
+            Assert.Equal(3, PrintStationProxyHelper.GetStatusCount(db, status));
             Assert.Equal(new DateTime(2026, 3, 1), PrintStationProxyHelper.GetLatestOrderDate(db, Portal));
+            Assert.Null(PrintStationProxyHelper.GetLatestOrderDate(db, Guid.NewGuid()));
             Assert.Equal(new DateTime(2026, 3, 9), PrintStationProxyHelper.GetDateLastPrinted(Line, db));
             Assert.Equal(DateTime.MinValue, PrintStationProxyHelper.GetDateLastPrinted(Guid.NewGuid(), db));
             Assert.Equal("2 March 2026", PrintStationProxyHelper.GetLastUpgradeDate(db));
@@ -204,9 +220,9 @@ namespace Skyline.Tests.Helpers
             Guid station = Guid.NewGuid(), folder = Guid.NewGuid();
             Assert.Null(PrintStationProxyHelper.GetPrintStationPreferenceFields(station, db).PreferenceId);
             Assert.True(PrintStationProxyHelper.SavePrintStationPreferenceFields(new PrintStationPreferenceFields { DownloadPath = "/in", AutoRefreshRate = 30 }, station, db));
-            Assert.True(PrintStationProxyHelper.SavePrintStationPreferenceFields(new PrintStationPreferenceFields { DownloadPath = "/jobs", AutoRefreshRate = 60 }, station, db));
+            Assert.True(PrintStationProxyHelper.SavePrintStationPreferenceFields(new PrintStationPreferenceFields { DownloadPath = "/jobs", AutoRefreshRate = 60, OnlyShowAllocatedJobs = true, ShowErrorMessages = false }, station, db));
             var preferences = PrintStationProxyHelper.GetPrintStationPreferenceFields(station, db);
-            Assert.Equal(new object[] { "/jobs", 60 }, new object[] { preferences.DownloadPath, preferences.AutoRefreshRate });
+            Assert.Equal(new object[] { "/jobs", 60, true, false }, new object[] { preferences.DownloadPath, preferences.AutoRefreshRate, preferences.OnlyShowAllocatedJobs, preferences.ShowErrorMessages });
             Assert.Single(db.PrintStationPreference);
 
             Guid name = Guid.NewGuid(), date = Guid.NewGuid();
@@ -215,9 +231,9 @@ namespace Skyline.Tests.Helpers
             Assert.Equal(new[] { "Date:0", "Name:1" }, PrintStationProxyHelper.GetPrintStationFieldsToDisplay(station, db).OrderBy(f => f.DisplayOrder).Select(f => f.Name + ":" + f.DisplayOrder));
             Assert.Empty(PrintStationProxyHelper.GetPrintStationFieldsToDisplay(Guid.NewGuid(), db));
 
-            Assert.True(PrintStationProxyHelper.SavePrintStationFolders(station, new List<PrintStationFolder> { new PrintStationFolder { Name = "Out", FolderType = 2 }, new PrintStationFolder { Name = "In", FolderType = 1 } }, db));
+            Assert.True(PrintStationProxyHelper.SavePrintStationFolders(station, new List<PrintStationFolder> { new PrintStationFolder { Name = "Out", Type = 5, FolderType = 2 }, new PrintStationFolder { Name = "In", Type = 1, FolderType = 1 } }, db));
             Assert.True(PrintStationProxyHelper.AddPrintStationFolder(new PrintStationFolder { PrintStationId = station, FolderId = folder, Name = "Hot", Type = 1 }, station, db));
-            Assert.Equal(new[] { "Hot", "In", "Out" }, PrintStationProxyHelper.GetPrintStationFolders(station, db).Select(f => f.Name));
+            Assert.Equal(new[] { "Hot:1", "In:1", "Out:5" }, PrintStationProxyHelper.GetPrintStationFolders(station, db).Select(f => f.Name + ":" + f.Type));
             Assert.True(PrintStationProxyHelper.DeletePrintStationFolder(new PrintStationFolder { PrintStationId = station, FolderId = folder }, station, db));
             Assert.False(PrintStationProxyHelper.DeletePrintStationFolder(new PrintStationFolder { PrintStationId = station, FolderId = Guid.NewGuid() }, station, db));
             db.SaveChanges();
