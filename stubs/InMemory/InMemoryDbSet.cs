@@ -1,6 +1,7 @@
 // Stands in for one SQL Server table behind SkylineEntities (EF6): an in-memory DbSet, built on EF6's
 // constructor for test doubles. Queries see the rows SaveChanges saved and each run enumerates a
-// snapshot of them; Add and Remove wait for SaveChanges, as they do against the database.
+// snapshot of them, under SQL Server's rules for NULL and letter case (InMemoryQuery.cs); Add and
+// Remove wait for SaveChanges, as they do against the database.
 using System;
 using System.Collections;
 using System.Collections.Generic;
@@ -36,7 +37,8 @@ namespace Stubs.InMemory
 
         public InMemoryDbSet()
         {
-            query = Snapshot().AsQueryable();
+            var rows = Snapshot().AsQueryable();
+            query = new InMemoryQuery<T>(rows.Provider, rows.Expression);
         }
 
         // Copied when a query starts to run, so SaveChanges inside its loop does not disturb it.

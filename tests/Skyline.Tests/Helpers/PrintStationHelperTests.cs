@@ -80,19 +80,23 @@ namespace Skyline.Tests.Helpers
         public void OrdersListOneRowPerDetailWithADocument()
         {
             var db = new InMemorySkylineEntities();
-            Guid portal = Guid.NewGuid(), order = Guid.NewGuid(), product = Guid.NewGuid(), doc = Guid.NewGuid();
+            Guid portal = Guid.NewGuid(), order = Guid.NewGuid(), product = Guid.NewGuid(), doc = Guid.NewGuid(), plain = Guid.NewGuid();
             db.Portals.Add(new Portal { PortalId = portal, PortalName = "Main" });
             db.Products.Add(new Product { ProductId = product, Name = "Booklet" });
             db.Documents.Add(new Document { DocumentId = doc, FileName = "a.pdf", NumberOfPages = 8, FileSize = 100, ProductId = product });
+            db.Documents.Add(new Document { DocumentId = plain, FileName = "b.pdf" });
             db.Orders.Add(new Order { OrderId = order, PortalId = portal, OrderDate = new DateTime(2026, 1, 2) });
             db.OrderDetails.Add(new OrderDetail { OrderDetailId = Guid.NewGuid(), OrderId = order, DocumentId = doc, Price = 4.5m, ShortOrderDetailId = 7 });
             db.OrderDetails.Add(new OrderDetail { OrderDetailId = Guid.NewGuid(), OrderId = order, DocumentId = doc, Price = 1m });
             db.OrderDetails.Add(new OrderDetail { OrderDetailId = Guid.NewGuid(), OrderId = order });
+            db.OrderDetails.Add(new OrderDetail { OrderDetailId = Guid.NewGuid(), OrderId = order, DocumentId = plain, Price = 9m });
             db.SaveChanges();
 
-            Assert.Equal(3, PrintStationHelper.GetAllOrders(db).Count);
+            Assert.Equal(4, PrintStationHelper.GetAllOrders(db).Count);
             var rows = PrintStationHelper.GetOrders(db).OrderBy(r => r.Price).ToList();
-            Assert.Equal(2, rows.Count);
+            // A document without a product gives a NULL product name, as on SQL Server.
+            Assert.Equal(3, rows.Count);
+            Assert.Null(rows[2].Product);
             Assert.Equal(new object[] { "Main", "a.pdf", 8, "Booklet", 0, 7 }, new object[] { rows[0].PortalName, rows[0].DocumentName, rows[0].Pages, rows[0].Product, rows[0].ShortOrderDetailId, rows[1].ShortOrderDetailId });
         }
 

@@ -28,7 +28,7 @@ namespace Skyline.Tests.Helpers
             PrintedTrackingHelper.UpdateOhterFields(first, db, "Staff", "Print staff");
             PrintedTrackingHelper.UpdatePrinting(Guid.NewGuid(), db, "Lost", null, 1, 1, null, false, null, null, null, null, null, null, null, null, null, null, null);
 
-            var record = PrintedTrackingHelper.SearchRecord("Rep", db).Single();
+            var record = PrintedTrackingHelper.SearchRecord("rep", db).Single();
             Assert.Equal(new object[] { "Press 1", 3, 12, "Wire", "130", "Gloss", "250", "York", "High", "Staff" },
                 new object[] { record.PrinterName, record.RequestedCopies, record.TotalPages, record.Binding, record.BodyPaperWeight, record.FrontCoverLaminated, record.BackCoverPaperWeight, record.City, record.Priority, record.RoleNames });
             Assert.Equal(2, db.PrintedTrackings.Count());
