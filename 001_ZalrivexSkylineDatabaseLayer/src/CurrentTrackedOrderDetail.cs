@@ -5,7 +5,7 @@ namespace Zalrivex.Skyline.DatabaseLayer
 	/// column OrderDetailId, wrapped in a GuidIdentity, so each order detail has at most one
 	/// current-tracking row.
 	/// </summary>
-	[global::Telerik.OpenAccess.KeyGenerator(global::Telerik.OpenAccess.Metadata.KeyGenerator.Autoinc)]
+	[global::Telerik.OpenAccess.KeyGenerator(global::Telerik.OpenAccess.Metadata.KeyGenerator.Assigned)]
 	[global::Telerik.OpenAccess.TableAttribute("CurrentTrackedOrderDetails")]
 	public class CurrentTrackedOrderDetail : global::Telerik.OpenAccess.SPI.dataobjects.PersistenceCapable
 	{
