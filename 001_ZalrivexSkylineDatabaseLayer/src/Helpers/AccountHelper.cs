@@ -52,9 +52,9 @@ namespace Zalrivex.Skyline.DatabaseLayer.Helpers
             }
             catch (Exception exception)
             {
-                // Any exception, including a failed database query, is caught and reported only as
-                // null, so callers get no error detail.
-                result = null;
+                // Any exception, including a failed database query, is rethrown so callers can
+                // detect and report it.
+                throw;
             }
 
             return result;
@@ -73,8 +73,7 @@ namespace Zalrivex.Skyline.DatabaseLayer.Helpers
         /// <returns>The account list</returns>
         public static List<Account> SearchUserAccount(SkylineEntities context, string searchValue, string columnName, Guid userId, Guid portalId)
         {
-            // Starting at null lets both the default branch and the catch return null without
-            // assigning it again.
+            // Starting at null lets the default branch return null without assigning it again.
             List<Account> result = null;
 
             try
@@ -120,7 +119,7 @@ namespace Zalrivex.Skyline.DatabaseLayer.Helpers
             }
             catch (Exception exception)
             {
-                result = null;
+                throw;
             }
 
             return result;
@@ -182,7 +181,7 @@ namespace Zalrivex.Skyline.DatabaseLayer.Helpers
             }
             catch (Exception exception)
             {
-                result = null;
+                throw;
             }
 
             return result;
@@ -228,7 +227,7 @@ namespace Zalrivex.Skyline.DatabaseLayer.Helpers
             }
             catch (Exception exception)
             {
-                result = null;
+                throw;
             }
 
             return result;
