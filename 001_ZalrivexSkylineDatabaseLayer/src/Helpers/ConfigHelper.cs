@@ -1017,13 +1017,17 @@ namespace Zalrivex.Skyline.DatabaseLayer.Helpers
                                          ApplicationName = Usr.ApplicationName
                                      }
                     ).FirstOrDefault();
+                if (pdfConverters == null)
+                {
+                    return Guid.Empty;
+                }
                 // Keeps the text after the last ':' in the uploader's application name. For
                 // example, "a:b:Shop" gives "Shop". With no ':' at all, LastIndexOf returns -1, so
                 // the whole name is kept.
                 pdfConverters.ApplicationName = pdfConverters.ApplicationName.ToString().Substring(pdfConverters.ApplicationName.ToString().LastIndexOf(':') + 1);
                 // The portal is matched by name case-insensitively.
                 var portal = context.Portals.Where(Ptl => Ptl.PortalName.ToLower() == pdfConverters.ApplicationName.ToLower()).FirstOrDefault();
-                return portal.PortalId;
+                return portal == null ? Guid.Empty : portal.PortalId;
             }
         }
 
