@@ -8,9 +8,9 @@ using System.Web;
 namespace Zalrivex.Skyline.DatabaseLayer.Helpers
 {
     /// <summary>
-    /// Static data-access helpers over a caller-supplied SkylineDbContext. Every method catches all
-    /// exceptions, so a failure shows up only as null, false, -1 or nothing at all, never as a
-    /// thrown error.
+    /// Static data-access helpers over a caller-supplied SkylineDbContext. Most methods catch all
+    /// exceptions, so a failure shows up only as null, false, -1 or nothing at all; a few write
+    /// helpers rethrow the error instead.
     /// </summary>
     public class ItemHelper
     {
@@ -44,6 +44,7 @@ namespace Zalrivex.Skyline.DatabaseLayer.Helpers
             }
             catch (Exception ex)
             {
+                throw;
             }
         }
 
@@ -175,6 +176,7 @@ namespace Zalrivex.Skyline.DatabaseLayer.Helpers
             }
             catch (Exception ex)
             {
+                throw;
             }
         }
 
@@ -229,7 +231,7 @@ namespace Zalrivex.Skyline.DatabaseLayer.Helpers
             }
             catch (Exception ex)
             {
-                return orderNumber;
+                return -1;
             }
         }
 
@@ -295,6 +297,7 @@ namespace Zalrivex.Skyline.DatabaseLayer.Helpers
             }
             catch (Exception ex)
             {
+                throw;
             }
         }
 
@@ -307,6 +310,7 @@ namespace Zalrivex.Skyline.DatabaseLayer.Helpers
             }
             catch (Exception ex)
             {
+                throw;
             }
         }
 
@@ -398,7 +402,7 @@ namespace Zalrivex.Skyline.DatabaseLayer.Helpers
         }
 
         /// <summary>
-        /// The boolean-returning adders report failure as false. The void adders give no signal at
+        /// The boolean-returning adders report failure as false. Most void adders give no signal at
         /// all.
         /// </summary>
         public static bool AddControlItem(SkylineDbContext context, ItemControl item)
