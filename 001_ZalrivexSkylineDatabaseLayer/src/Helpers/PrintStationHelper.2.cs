@@ -75,8 +75,8 @@ namespace Zalrivex.Skyline.DatabaseLayer.Helpers
                     dtTemp.Rows.Add(dr);
 
                 }
-                // dsTree is only created in the level-1 branch. If level 1 is empty but level 2
-                // has rows, this line throws a NullReferenceException.
+                // dsTree is created here when level 1 was empty, so level 2 is still returned.
+                if (dsTree == null) dsTree = new DataSet();
                 dsTree.Tables.Add(dtTemp);
             }
             return dsTree;
@@ -134,8 +134,8 @@ namespace Zalrivex.Skyline.DatabaseLayer.Helpers
                     dtTemp.Rows.Add(dr);
 
                 }
-                // This line throws a NullReferenceException when level 1 returned no rows and
-                // level 2 did.
+                // dsTree is created here when level 1 returned no rows and level 2 did.
+                if (dsTree == null) dsTree = new DataSet();
                 dsTree.Tables.Add(dtTemp);
             }
             return dsTree;
