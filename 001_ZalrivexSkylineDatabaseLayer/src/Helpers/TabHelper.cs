@@ -193,14 +193,14 @@ namespace Zalrivex.Skyline.DatabaseLayer.Helpers
             // Always reads ColumnCSS from the Libraries namespace; the page argument is not used.
             var columnLocalisation = context.Localisations.Where(loc => loc.PortalId == portalId && loc.LanguageId == languageId && loc.Key == "ColumnCSS" && loc.Namespace == "Zalrivex.Skyline.Web.Pages.Libraries").Select(loc => loc.Value).FirstOrDefault();
 
-            // Gives true when the stored CSS contains the exact text that hides #leftbar. A
-            // missing or empty value gives false, and any spacing variation will not match.
+            // Gives false when the stored CSS contains the exact text that hides #leftbar. A
+            // missing or empty value gives true, and any spacing variation will not match.
             if (String.IsNullOrEmpty(columnLocalisation))
-                return false;
-            else if (columnLocalisation.Contains("#leftbar{display:none;}"))
                 return true;
-            else
+            else if (columnLocalisation.Contains("#leftbar{display:none;}"))
                 return false;
+            else
+                return true;
         }
 
         /// <summary>
@@ -214,14 +214,14 @@ namespace Zalrivex.Skyline.DatabaseLayer.Helpers
         {
             var columnLocalisation = context.Localisations.Where(loc => loc.PortalId == portalId && loc.LanguageId == languageId && loc.Key == "ColumnCSS" && loc.Namespace == "Zalrivex.Skyline.Web.Pages.Libraries").Select(loc => loc.Value).FirstOrDefault();
 
-            // Gives true when the stored CSS contains the exact text that hides #rightbar. A
-            // missing or empty value gives false, and any spacing variation will not match.
+            // Gives false when the stored CSS contains the exact text that hides #rightbar. A
+            // missing or empty value gives true, and any spacing variation will not match.
             if (String.IsNullOrEmpty(columnLocalisation))
-                return false;
-            else if (columnLocalisation.Contains("#rightbar{display:none;}"))
                 return true;
-            else
+            else if (columnLocalisation.Contains("#rightbar{display:none;}"))
                 return false;
+            else
+                return true;
         }
     }
 }

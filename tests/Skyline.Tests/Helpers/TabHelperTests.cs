@@ -45,12 +45,12 @@ namespace Skyline.Tests.Helpers
             db.Localisations.Add(new Localisation { LocalisationId = Guid.NewGuid(), PortalId = other, LanguageId = 1, Key = "ColumnCSS", Namespace = ns, Value = "" });
             db.SaveChanges();
 
-            Assert.True(TabHelper.IsLeftColVisible(db, portal, 1, null));
-            Assert.False(TabHelper.IsRightColVisible(db, portal, 1, null));
-            Assert.False(TabHelper.IsLeftColVisible(db, portal, 2, null));
-            Assert.True(TabHelper.IsRightColVisible(db, portal, 2, null));
-            Assert.False(TabHelper.IsLeftColVisible(db, other, 1, null));
-            Assert.False(TabHelper.IsRightColVisible(db, portal, 3, null));
+            Assert.False(TabHelper.IsLeftColVisible(db, portal, 1, null));
+            Assert.True(TabHelper.IsRightColVisible(db, portal, 1, null));
+            Assert.True(TabHelper.IsLeftColVisible(db, portal, 2, null));
+            Assert.False(TabHelper.IsRightColVisible(db, portal, 2, null));
+            Assert.True(TabHelper.IsLeftColVisible(db, other, 1, null));
+            Assert.True(TabHelper.IsRightColVisible(db, portal, 3, null));
         }
     }
 }
