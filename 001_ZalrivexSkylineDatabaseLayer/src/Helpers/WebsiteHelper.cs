@@ -99,16 +99,16 @@ namespace Zalrivex.Skyline.DatabaseLayer.Helpers
                     DocumentType.DocumentType1 = document.DocumentType1;
 
                     context.DocumentTypes.Add(DocumentType);
-
-                    // Saving per row means an exception midway leaves the earlier copies
-                    // committed, and the catch returns normally. Nothing checks for existing
-                    // copies, so a second call for the same portal adds another full set.
-                    context.SaveChanges();
                 }
+
+                // All copies are saved together, so a failure commits none of them and the
+                // error reaches the caller. Nothing checks for existing copies, so a second call
+                // for the same portal adds another full set.
+                context.SaveChanges();
             }
             catch (Exception)
             {
-                // ignored
+                throw;
             }
         }
     }
