@@ -7,11 +7,11 @@ namespace Zalrivex.Skyline.DatabaseLayer
 
     /// <summary>
     /// Each column change is checked against the values read earlier, so a concurrent edit to a
-    /// different column of the same row does not conflict. The key value is issued by the database
-    /// as an identity, not by this class.
+    /// different column of the same row does not conflict. The key value is generated as a Guid
+    /// by the persistence runtime, not by this class.
     /// </summary>
     [ConcurrencyControl(Telerik.OpenAccess.OptimisticConcurrencyControlStrategy.Changed)]
-    [KeyGenerator(Telerik.OpenAccess.Metadata.KeyGenerator.Identity)]
+    [KeyGenerator(Telerik.OpenAccess.Metadata.KeyGenerator.Guid)]
     [Telerik.OpenAccess.TableAttribute(@"ItemControl")]
     public class ItemControl : Telerik.OpenAccess.SPI.dataobjects.PersistenceCapable
     {
