@@ -137,6 +137,8 @@ namespace Zalrivex.Skyline.Library
 
 				// Read contents of the file into the array.
 				bytes = br.ReadBytes(nLength);
+				br.Close();
+				fs.Close();
 
 				// Allocate some memory
 				pUnmanagedBytes = Marshal.AllocCoTaskMem(nLength);
@@ -174,11 +176,11 @@ namespace Zalrivex.Skyline.Library
 				// and then convert the string to ANSI text.
 				pBytes = Marshal.StringToCoTaskMemAnsi(sz);
 				// Send the converted ANSI string to the printer.
-				SendBytesToPrinter(szPrinterName,  pBytes, dwCount, jobName);
+				bool success = SendBytesToPrinter(szPrinterName,  pBytes, dwCount, jobName);
 				
 				Marshal.FreeCoTaskMem(pBytes);
-				// Always returns true, even when sending fails.
-				return true;
+				// Returns whether sending succeeded.
+				return success;
 			}
 		}
 	}
