@@ -80,11 +80,12 @@ namespace Zalrivex.Skyline.Library
     public class TranslationHelper
     {
         /// <summary>
-        /// This collection is static and never cleared. It is shared by every page and request, so
-        /// the output keeps everything collected before, and concurrent requests write to it
-        /// without locking.
+        /// This collection is static and shared by every page and request. GetTranslatableControls
+        /// clears and fills it under a lock on each call.
         /// </summary>
         public static TranslatableControlsCollection controlsCollection = new TranslatableControlsCollection();
+
+        private static readonly object collectionLock = new object();
 
         /// <summary>
         /// Only top-level controls with a non-empty ID are walked. Their children are walked
@@ -92,15 +93,19 @@ namespace Zalrivex.Skyline.Library
         /// </summary>
         public static string GetTranslatableControls(ControlCollection formControls)
         {
-            foreach (Control ctrl in formControls)
+            lock (collectionLock)
             {
-                if (ctrl.ID != null)
-                    if (ctrl.ID != string.Empty)
-                    {
-                        GetControlDetails(ctrl);
-                    }
+                controlsCollection.Clear();
+                foreach (Control ctrl in formControls)
+                {
+                    if (ctrl.ID != null)
+                        if (ctrl.ID != string.Empty)
+                        {
+                            GetControlDetails(ctrl);
+                        }
+                }
+                return controlsCollection.ToString();
             }
-            return controlsCollection.ToString();
         }
 
         public static void GetControlDetails(Control ctrl)

@@ -81,6 +81,12 @@ namespace Skyline.Tests.SkylineLibrary
             Assert.Contains("{Telerik.Web.UI.RadTab,tabHome,Home}!", found);
             Assert.Contains("{Telerik.Web.UI.GridColumn,colQty,Quantity}!", found);
             Assert.DoesNotContain("colKey", found);
+
+            Panel other = new Panel { ID = "form2" };
+            other.Controls.Add(new Label { ID = "lblCity", Text = "City" });
+            Control otherPage = new Control();
+            otherPage.Controls.Add(other);
+            Assert.Equal("{System.Web.UI.WebControls.Label,lblCity,City}!", TranslationHelper.GetTranslatableControls(otherPage.Controls));
         }
 
         [Fact]
