@@ -5,6 +5,8 @@ namespace Zalrivex.Skyline.Library
 {
     public class UserHelper
     {
+        private static readonly object ApplicationNameLock = new object();
+
         /// <summary>
         /// Prefixes appName with "skyline:" unless already present, then looks up by e-mail;
         /// returns Guid.Empty when no user name or user is found.
@@ -16,17 +18,20 @@ namespace Zalrivex.Skyline.Library
                 appName = "skyline:" + appName;
             }
 
-            // Membership.ApplicationName is static, so this changes the store for every later
-            // Membership call in the process.
-            Membership.ApplicationName = appName;  
+            lock (ApplicationNameLock)
+            {
+                // Membership.ApplicationName is static, so this changes the store for every later
+                // Membership call in the process.
+                Membership.ApplicationName = appName;
 
-            var username = System.Web.Security.Membership.GetUserNameByEmail(email);
-            if (username == null)
-                return Guid.Empty;
+                var username = System.Web.Security.Membership.GetUserNameByEmail(email);
+                if (username == null)
+                    return Guid.Empty;
 
-            var user = System.Web.Security.Membership.GetUser(username);
+                var user = System.Web.Security.Membership.GetUser(username);
 
-            return user == null ? Guid.Empty : new Guid(user.ProviderUserKey.ToString());
+                return user == null ? Guid.Empty : new Guid(user.ProviderUserKey.ToString());
+            }
         }
 
     }
