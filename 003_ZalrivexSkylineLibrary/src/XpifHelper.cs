@@ -134,7 +134,7 @@ namespace Zalrivex.Skyline.Library
                 {
                     XmlHelper.StartNode(writerIf, "finishings-col", "syntax", "collection");
                     XmlHelper.StartNode(writerIf, "booklet-making", "syntax", "collection");
-                    XmlHelper.CreateNode(writerIf, "booklet-fold-type", "syntax", "keyword", "short-edge-n-sheet-convex");
+                    XmlHelper.CreateNode(writerIf, "booklet-fold-type", "syntax", "keyword", "short-edge-single-sheet-convex");
                     XmlHelper.EndNode(writerIf);
                     XmlHelper.EndNode(writerIf);
                 }

@@ -72,6 +72,10 @@ namespace Skyline.Tests.SkylineLibrary
             Assert.Equal(new[] { "2", "5" }, Texts(attributes, "page-ranges/value/*"));
             Assert.Equal(new[] { "two-sided-long-edge" }, Texts(attributes, "sides"));
 
+            ticket.FoldingType = "BiFoldPrintOutSide";
+            attributes = Load(ticket.CreateMainXpif()).SelectSingleNode("/xpif/job-template-attributes");
+            Assert.Equal(new[] { "short-edge-single-sheet-convex" }, Texts(attributes, "finishings-col/booklet-making/booklet-fold-type"));
+
             string overrides = XpifHelper.CreatePageOverrides(3, 5, "white", "stationery", "none", "matte", "none", 21000, 29700, "none", "one-sided");
             XmlNode value = Load(overrides).DocumentElement;
             Assert.Equal("collection", value.Attributes["syntax"].Value);
