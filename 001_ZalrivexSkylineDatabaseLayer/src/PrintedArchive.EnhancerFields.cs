@@ -6,8 +6,8 @@ namespace Zalrivex.Skyline.DatabaseLayer
     
     
     /// <summary>
-    /// The enhancer fields and the accessors for the slots that PrintedArchive.2's properties call
-    /// and that the other fragments do not hold.
+    /// The enhancer fields and the accessors for the slots that the properties in
+    /// PrintedArchive.Properties.cs call and that the other fragments do not hold.
     /// </summary>
     public partial class PrintedArchive : Telerik.OpenAccess.SPI.dataobjects.PersistenceCapable
     {
