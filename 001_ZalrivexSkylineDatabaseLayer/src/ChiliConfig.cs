@@ -12,7 +12,7 @@ namespace Zalrivex.Skyline.DatabaseLayer
   /// </summary>
   [Telerik.OpenAccess.TableAttribute("ChiliConfig")]
   [Telerik.OpenAccess.ConcurrencyControl((Telerik.OpenAccess.OptimisticConcurrencyControlStrategy)4)]
-  [Telerik.OpenAccess.KeyGenerator((Telerik.OpenAccess.Metadata.KeyGenerator)2)]
+  [Telerik.OpenAccess.KeyGenerator(Telerik.OpenAccess.Metadata.KeyGenerator.Guid)]
   public class ChiliConfig : Telerik.OpenAccess.SPI.dataobjects.PersistenceCapable
   {
     /// <summary>

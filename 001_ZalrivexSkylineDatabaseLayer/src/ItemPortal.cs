@@ -10,7 +10,7 @@ namespace Zalrivex.Skyline.DatabaseLayer
     /// </summary>
     [Telerik.OpenAccess.TableAttribute("ItemPortal")]
     [Telerik.OpenAccess.ConcurrencyControlAttribute((Telerik.OpenAccess.OptimisticConcurrencyControlStrategy)4)]
-    [Telerik.OpenAccess.KeyGenerator((Telerik.OpenAccess.Metadata.KeyGenerator)2)]
+    [Telerik.OpenAccess.KeyGenerator(Telerik.OpenAccess.Metadata.KeyGenerator.Guid)]
     public class ItemPortal : Telerik.OpenAccess.SPI.dataobjects.PersistenceCapable
     {
         #region KEYS

@@ -16,7 +16,7 @@ namespace Zalrivex.Skyline.DatabaseLayer
 	using Zalrivex.Skyline.DatabaseLayer;
 	
 	/// <summary>An object representation of the Zalrivex.Skyline.DatabaseLayer.JobTicketTracking entity</summary>
-	[Telerik.OpenAccess.KeyGeneratorAttribute((Telerik.OpenAccess.Metadata.KeyGenerator)2)]
+	[Telerik.OpenAccess.KeyGeneratorAttribute(Telerik.OpenAccess.Metadata.KeyGenerator.Guid)]
     [Telerik.OpenAccess.TableAttribute("JobTicketTracking")]
 	public class JobTicketTracking : Telerik.OpenAccess.SPI.dataobjects.PersistenceCapable
 	{

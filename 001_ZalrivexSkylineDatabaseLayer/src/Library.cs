@@ -10,7 +10,7 @@ namespace Zalrivex.Skyline.DatabaseLayer
     	/// There are no comments for Zalrivex.Skyline.DatabaseLayer.Library in the schema.
     	/// </summary>
     	[global::Telerik.OpenAccess.TableAttribute("Library")]
-    	[global::Telerik.OpenAccess.KeyGeneratorAttribute((global::Telerik.OpenAccess.Metadata.KeyGenerator)2)]
+    	[global::Telerik.OpenAccess.KeyGeneratorAttribute(global::Telerik.OpenAccess.Metadata.KeyGenerator.Guid)]
     	public class Library : global::Telerik.OpenAccess.SPI.dataobjects.PersistenceCapable
     	{
     		[global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]

@@ -8,7 +8,7 @@ namespace Zalrivex.Skyline.DatabaseLayer
     /// <summary>
     /// Stores information about the chosen theme.
     /// </summary>
-    [Telerik.OpenAccess.KeyGeneratorAttribute((Telerik.OpenAccess.Metadata.KeyGenerator)2)]
+    [Telerik.OpenAccess.KeyGeneratorAttribute(Telerik.OpenAccess.Metadata.KeyGenerator.Guid)]
     [Telerik.OpenAccess.TableAttribute("Masterpage")]
     public class Masterpage : Telerik.OpenAccess.SPI.dataobjects.PersistenceCapable
     {

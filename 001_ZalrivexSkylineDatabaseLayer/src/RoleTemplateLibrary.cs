@@ -12,7 +12,7 @@ namespace Zalrivex.Skyline.DatabaseLayer {
     /// without changing all of them would make the state manager read or write the wrong field.
     /// </summary>
     [Telerik.OpenAccess.TableAttribute("RoleTemplateLibrary")]
-    [Telerik.OpenAccess.KeyGeneratorAttribute((Telerik.OpenAccess.Metadata.KeyGenerator)2)]
+    [Telerik.OpenAccess.KeyGeneratorAttribute(Telerik.OpenAccess.Metadata.KeyGenerator.Guid)]
     public class RoleTemplateLibrary : Telerik.OpenAccess.SPI.dataobjects.PersistenceCapable {
         
         /// <summary>

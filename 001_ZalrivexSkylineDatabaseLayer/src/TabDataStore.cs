@@ -4,7 +4,7 @@ using Telerik.OpenAccess;
 namespace Zalrivex.Skyline.DatabaseLayer
 {
 	[Telerik.OpenAccess.TableAttribute("Tab")]
-	[Telerik.OpenAccess.KeyGeneratorAttribute((Telerik.OpenAccess.Metadata.KeyGenerator)2)]
+	[Telerik.OpenAccess.KeyGeneratorAttribute(Telerik.OpenAccess.Metadata.KeyGenerator.Guid)]
 	public partial class Tab
 	{
 		

@@ -17,7 +17,7 @@ namespace Zalrivex.Skyline.DatabaseLayer
     /// registry, the getter and setter helpers, OpenAccessEnhancedReplaceField and
     /// OpenAccessEnhancedProvideField.
     /// </summary>
-    [global::Telerik.OpenAccess.KeyGeneratorAttribute((global::Telerik.OpenAccess.Metadata.KeyGenerator)2)]
+    [global::Telerik.OpenAccess.KeyGeneratorAttribute(global::Telerik.OpenAccess.Metadata.KeyGenerator.Guid)]
     [global::Telerik.OpenAccess.TableAttribute("Product")]
     public class Product : global::Telerik.OpenAccess.SPI.dataobjects.PersistenceCapable
     {

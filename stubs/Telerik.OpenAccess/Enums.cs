@@ -19,7 +19,7 @@ namespace Telerik.OpenAccess
 
 namespace Telerik.OpenAccess.Metadata
 {
-    /// <summary>How keys are generated; the model also names the value 2 for Guid.</summary>
+    /// <summary>How keys are generated.</summary>
     public enum KeyGenerator
     {
         Autoinc = 1, Guid = 2, Identity, SINGLEFIELD, Assigned, GuidComb
