@@ -322,8 +322,8 @@ namespace Zalrivex.Skyline.DatabaseLayer.Helpers
         {
             try
             {
-                var agents = context.ItemControlValues.Where(icv => icv.ItemControlId == itemId).OrderBy(icv => icv.Order);
-                return agents.ToList();
+                var values = context.ItemControlValues.Where(icv => icv.ItemControlId == itemId).OrderBy(icv => icv.Order);
+                return values.ToList();
             }
             catch (Exception ex)
             {
@@ -379,8 +379,8 @@ namespace Zalrivex.Skyline.DatabaseLayer.Helpers
         {
             try
             {
-                var agents = context.ItemControls.Where(ic => ic.ItemId == itemId && ic.ItemPage == page).OrderBy(ic => ic.Order);
-                return agents.ToList();
+                var controls = context.ItemControls.Where(ic => ic.ItemId == itemId && ic.ItemPage == page).OrderBy(ic => ic.Order);
+                return controls.ToList();
             }
             catch (Exception ex)
             {
@@ -392,8 +392,8 @@ namespace Zalrivex.Skyline.DatabaseLayer.Helpers
         {
             try
             {
-                var agents = context.ItemControls.Where(ic => ic.ItemId == itemId && ic.ItemPage == page && ic.ItemSection == section).OrderBy(ic => ic.Order);
-                return agents.ToList();
+                var controls = context.ItemControls.Where(ic => ic.ItemId == itemId && ic.ItemPage == page && ic.ItemSection == section).OrderBy(ic => ic.Order);
+                return controls.ToList();
             }
             catch (Exception ex)
             {
