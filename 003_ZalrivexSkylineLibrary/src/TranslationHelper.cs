@@ -72,8 +72,7 @@ namespace Zalrivex.Skyline.Library
             {
                 strReturn.Append(ti.ToString());
             }
-            string str = strReturn.ToString();
-            return str;
+            return strReturn.ToString();
         }
     }
 

@@ -179,8 +179,7 @@ namespace Zalrivex.Skyline.DatabaseLayer.Helpers
                 docField.Username = username;
             }
 
-            List<ConverterFields> _docList = docList.ToList();
-            return _docList;
+            return docList.ToList();
         }
 
         /// <summary>

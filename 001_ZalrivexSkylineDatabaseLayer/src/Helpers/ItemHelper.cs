@@ -197,9 +197,7 @@ namespace Zalrivex.Skyline.DatabaseLayer.Helpers
         {
             try
             {
-                var e = context.GetPrintStationItems(typeId);
-                var x = e.ToList();
-                return x;
+                return context.GetPrintStationItems(typeId).ToList();
             }
             catch (Exception ex)
             {
