@@ -1,5 +1,5 @@
 // Stands in for Telerik.Reporting and Telerik.Reporting.Drawing (commercial report renderer, not served by any
-// registry): only the report object model that 003's MediaHelper builds; it holds the layout and renders nothing.
+// registry): only the report object model that the Library's MediaHelper builds; it holds the layout and renders nothing.
 using System.Collections.Generic;
 using System.Drawing.Printing;
 using Telerik.Reporting.Drawing;

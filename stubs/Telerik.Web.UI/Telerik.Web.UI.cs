@@ -1,5 +1,5 @@
 // Stands in for Telerik.Web.UI (commercial ASP.NET AJAX controls, not served by any registry):
-// only the tab strip, grid and context menu members that 003's TranslationHelper and LanguagePicker call.
+// only the tab strip, grid and context menu members that the Library's TranslationHelper and LanguagePicker call.
 using System.Collections.Generic;
 using System.Web.UI;
 using System.Web.UI.WebControls;
