@@ -1279,7 +1279,7 @@ namespace Zalrivex.Skyline.DatabaseLayer.Helpers
                 bool bigPage = false;
                 int coverPageSidesToPrintCalculator = 0;
                 bool colourPrint = false;
-                bool backLaminated = false;
+                bool backColourPrint = false;
 
                 decimal frontCoverMediaPrice = new decimal();
 
@@ -1467,20 +1467,18 @@ namespace Zalrivex.Skyline.DatabaseLayer.Helpers
                     var backPrintColour = priceFields.BackCoverPrinterColour;
                     if (backPrintColour == "CMYK")
                     {
-                        // This flag is passed into GetCoverMediaCost's colourPrint argument. The
-                        // back cover's laminating choice is the separate backCoverLaminated flag.
-                        backLaminated = true;
+                        backColourPrint = true;
                     }
 
-                    var backLamminated = priceFields.BackCoverLaminating;
+                    var backLaminated = priceFields.BackCoverLaminating;
                     // BackCoverLaminating must not be null when a back cover is chosen, for the
                     // same reason as the front cover.
-                    if (backLamminated.ToLower() == "true")
+                    if (backLaminated.ToLower() == "true")
                     {
                         backCoverLaminated = true;
                     }
 
-                    backCoverMediaPrice = GetCoverMediaCost(context, backCoverMedia, portalId, 1, backCoverColourPrint, backCoverDoubleSided, backLaminated, backCoverPrintType, backCoverLaminated, pricingPart, "back", useDefaultProductPricesGlobally);
+                    backCoverMediaPrice = GetCoverMediaCost(context, backCoverMedia, portalId, 1, backCoverColourPrint, backCoverDoubleSided, backColourPrint, backCoverPrintType, backCoverLaminated, pricingPart, "back", useDefaultProductPricesGlobally);
                     pricingPart.BackCoverTotalCost = Convert.ToDouble(backCoverMediaPrice);
                 }
 
