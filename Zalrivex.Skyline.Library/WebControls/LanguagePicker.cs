@@ -445,6 +445,11 @@ namespace Zalrivex.Skyline.Library.WebControls
 
     protected static string GetCultureImageName ( string language )
     {
+      // No language, as when neither the request nor Default gives a supported one, shows no flag.
+      if ( language == null )
+      {
+        return "";
+      }
       try
       {
          // CreateSpecificCulture maps a neutral name to a region, so "de" yields "de-DE" and the
@@ -491,12 +496,12 @@ namespace Zalrivex.Skyline.Library.WebControls
     }
 
     /// <summary>
-    /// Case-insensitive exact match against AvailableLanguages; false when the list is null. A null
-    /// selection throws here.
+    /// Case-insensitive exact match against AvailableLanguages; false when the list or the
+    /// selection is null.
     /// </summary>
     private bool CultureIsSupported()
     {
-      if(availableLanguages != null)
+      if(availableLanguages != null && selectedLanguage != null)
       {
         foreach(string l in availableLanguages)
         {

@@ -56,6 +56,15 @@ namespace Skyline.Tests.SkylineLibrary
             Assert.Equal("de", page.Picker.SelectedLanguage);
             Assert.Contains("id=\"picker_selectedCountry\" src=\"images/flags/DE.gif\"", html);
             Assert.Contains("p.aspx?a=1&amp;lang=fr\"><img src=\"images/flags/FR.gif\"", html);
+
+            // With no Default, a browser language that is not offered leaves nothing selected and the menu still shows.
+            output = new StringWriter();
+            page = new PickerPage();
+            page.Picker.Default = null;
+            page.ProcessRequest(Request("es", output));
+            HttpContext.Current.Response.Flush();
+            Assert.Null(page.Picker.SelectedLanguage);
+            Assert.Contains("p.aspx?a=1&amp;lang=fr\"><img src=\"images/flags/FR.gif\"", output.ToString());
         }
 
         [Fact]
