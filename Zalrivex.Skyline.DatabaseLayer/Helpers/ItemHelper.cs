@@ -90,8 +90,8 @@ namespace Zalrivex.Skyline.DatabaseLayer.Helpers
         }
 
         /// <summary>
-        /// First() throws when no item has this id, and the catch swallows it, so an unknown id
-        /// leaves the database unchanged without any signal.
+        /// First() throws when no item has this id, and the catch rethrows it, as it does a failed
+        /// save, so the caller learns that nothing was updated.
         /// </summary>
         public static void UpdateItemMainDetails(SkylineDbContext context, Guid itemId, string title, string description, Guid itemCat, bool pricing, int? pricingType, string priceDescription)
         {
@@ -108,6 +108,7 @@ namespace Zalrivex.Skyline.DatabaseLayer.Helpers
             }
             catch (Exception ex)
             {
+                throw;
             }
         }
 

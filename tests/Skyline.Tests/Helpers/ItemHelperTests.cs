@@ -28,7 +28,7 @@ namespace Skyline.Tests.Helpers
             Assert.True(ItemHelper.AddImage(db, new ImageItemLibrary { ItemImageLibraryId = Guid.NewGuid(), ItemId = item, ImageMedium = new byte[] { 1 }, ImageLarge = new byte[] { 2 } }));
 
             ItemHelper.UpdateItemMainDetails(db, item, "Blue pen", "Ink", category, true, 1, "each");
-            ItemHelper.UpdateItemMainDetails(db, Guid.NewGuid(), "Lost", null, category, false, null, null);
+            Assert.Throws<InvalidOperationException>(() => ItemHelper.UpdateItemMainDetails(db, Guid.NewGuid(), "Lost", null, category, false, null, null));
 
             Assert.Equal(new[] { "Cards", "Pens" }, ItemHelper.GetCategoryTree(db, 1).Select(c => c.Title));
             Assert.Single(db.ItemCategoryImageLibraries);
