@@ -1372,9 +1372,8 @@ namespace Zalrivex.Skyline.DatabaseLayer.Helpers
                     }
 
                     var frontLaminated = priceFields.FrontCoverLaminating;
-                    // FrontCoverLaminating must not be null when a front cover is chosen, because
-                    // ToLower would throw and the exception would leave this method.
-                    if (frontLaminated.ToLower() == "true")
+                    // A missing FrontCoverLaminating leaves the cover unlaminated.
+                    if (frontLaminated?.ToLower() == "true")
                     {
                         frontCoverLaminated = true;
                     }
@@ -1471,9 +1470,8 @@ namespace Zalrivex.Skyline.DatabaseLayer.Helpers
                     }
 
                     var backLaminated = priceFields.BackCoverLaminating;
-                    // BackCoverLaminating must not be null when a back cover is chosen, for the
-                    // same reason as the front cover.
-                    if (backLaminated.ToLower() == "true")
+                    // A missing BackCoverLaminating leaves the cover unlaminated, as on the front.
+                    if (backLaminated?.ToLower() == "true")
                     {
                         backCoverLaminated = true;
                     }
@@ -1610,8 +1608,9 @@ namespace Zalrivex.Skyline.DatabaseLayer.Helpers
 
                 var laminatingCost = new decimal();
 
-                // BodyLaminating must not be null. Laminating is charged once per body sheet.
-                if (laminating.ToLower() == "true")
+                // A missing BodyLaminating means no laminating. Laminating is charged once per body
+                // sheet.
+                if (laminating?.ToLower() == "true")
                 {
                     laminatingCost = bodyMedia.LaminatingCost * Convert.ToInt32(bodyNumberOfSheets);
                 }

@@ -103,6 +103,9 @@ namespace Skyline.Tests.Helpers
             Assert.StartsWith("Unable to get the pricing details", cause(f => f.Product = "Unpriced"));
             Assert.Equal("The number of pages is 0", cause(f => f.Pages = 0));
             Assert.Equal("The number of copies is 0", cause(f => f.Copies = 0));
+            // Laminating values left out price the covers and body unlaminated: 2.96 each less the front laminating (0.2), plus
+            // the unprinted back cover's media (0.1).
+            Assert.Equal("priced 36.46", cause(f => { f.FrontCoverLaminating = null; f.BackCoverPaperName = "A4 250gsm"; f.BodyLaminating = null; }));
 
             db.Configurations.Add(new Configuration { ConfigurationId = Guid.NewGuid(), Key = "formscreator.usedefault", Value = "True" });
             db.SaveChanges();
