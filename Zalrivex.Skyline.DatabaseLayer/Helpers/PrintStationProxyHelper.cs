@@ -1508,9 +1508,9 @@ namespace Zalrivex.Skyline.DatabaseLayer.Helpers
                 if (bodyNumberOfSides < 0) bodyNumberOfSides = 0; // -ve numbers do not exists
 
                 var printsOnBody = priceFields.BodyPrintedSides;
-                // BodyPrintedSides must not be null. Any value containing "two" makes the body
-                // double-sided, and anything else is single-sided.
-                if (printsOnBody.ToLower().Contains("two"))
+                // Any value containing "two" makes the body double-sided, and anything else,
+                // a missing value too, is single-sided.
+                if (printsOnBody?.ToLower().Contains("two") == true)
                 {
                     bigPage = true;
                     pageSidesToPrintCalculator = 2;

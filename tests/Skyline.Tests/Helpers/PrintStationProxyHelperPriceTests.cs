@@ -106,6 +106,8 @@ namespace Skyline.Tests.Helpers
             // Laminating values left out price the covers and body unlaminated: 2.96 each less the front laminating (0.2), plus
             // the unprinted back cover's media (0.1).
             Assert.Equal("priced 36.46", cause(f => { f.FrontCoverLaminating = null; f.BackCoverPaperName = "A4 250gsm"; f.BodyLaminating = null; }));
+            // No printed sides prints the body single-sided: 5 sheets of media at 0.02, the seed's single-sided printing free.
+            Assert.Equal("priced 35.8", cause(f => f.BodyPrintedSides = null));
 
             db.Configurations.Add(new Configuration { ConfigurationId = Guid.NewGuid(), Key = "formscreator.usedefault", Value = "True" });
             db.SaveChanges();
