@@ -445,16 +445,11 @@ namespace Zalrivex.Skyline.Library.WebControls
 
     protected static string GetCultureImageName ( string language )
     {
-      // No language, as when neither the request nor Default gives a supported one, shows no flag.
-      if ( language == null )
-      {
-        return "";
-      }
       try
       {
          // CreateSpecificCulture maps a neutral name to a region, so "de" yields "de-DE" and the
-         // flag "DE". A name it cannot resolve gives an empty image URL.
-         CultureInfo ci = CultureInfo.CreateSpecificCulture ( language.Trim () );
+         // flag "DE". A name it cannot resolve, or none, gives an empty image URL.
+         CultureInfo ci = CultureInfo.CreateSpecificCulture ( language?.Trim () );
         string cultureImageName;
         if ( ci.Name.Contains ( "-" ) )
         {
